@@ -25,6 +25,17 @@ namespace ed
         /// </summary>
         int[] interpol_parametrs = new int[12];
         bool weather_mod = true;
+        // The weather arrays hold 12 values: 0-9, countriesIdx and commanderIdx. In countries.csv
+        // column countriesIdx is the alliance entry and commanderIdx the political strength.
+        const int countriesIdx = 10;
+        const int commanderIdx = 11;
+        const int cityDiagramIdx = 12;
+        About aboutWindow;
+        MapSettings mapSettingsWindow;
+        bool select_box, mouseDown, panning;
+        Point start_hex, end_hex, lastMousePos;
+        City selectedCity, firstCity;
+        Unit selectedUnit;
 
         public List<Sea> seas = new List<Sea>();
         public Form1()
@@ -114,6 +125,10 @@ namespace ed
 
         private void Form1_Resize(object sender, EventArgs e)
         {
+            // Mono's auto-scaling resizes the form inside InitializeComponent, before the renderer
+            // exists.
+            if (Renderer.Instance == null)
+                return;
             // notify renderer
             if (this.WindowState != FormWindowState.Minimized)
                 Renderer.Instance.RenderWindowResized(renderPanel.Size);
