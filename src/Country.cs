@@ -33,6 +33,7 @@ public class Country
   public int NavyTechnologyInvestments;
   public int NukesTechnologyInvestments;
   public int ArtilleryProgress;
+  public int TanksProgress;
   public int AircraftProgress;
   public int SubsProgress;
   public int NavyProgress;

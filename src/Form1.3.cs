@@ -517,13 +517,13 @@ namespace ed
       NUDNavyTech.Value = (decimal)country.NavyTechnology;
       NUDNukeTech.Value = (decimal)country.NukesTechnology;
       NUDInvestmentsAtrillery.Value = (decimal)country.ArtilleryInvestments;
-      NUDInvestmentsSubs.Value = (decimal)country.SubsTechnologyInvestments;
+      NUDInvestmentsTanks.Value = (decimal)country.TanksTechnologyInvestments;
       NUDInvestmentsAir.Value = (decimal)country.AircraftTechnologyInvestments;
       NUDInvestmentsSubs.Value = (decimal)country.SubsTechnologyInvestments;
       NUDInvestmentsNavy.Value = (decimal)country.NavyTechnologyInvestments;
       NUDInvestmentsNuke.Value = (decimal)country.NukesTechnologyInvestments;
       NUDProgressArtillery.Value = (decimal)country.ArtilleryProgress;
-      NUDProgressSubs.Value = (decimal)country.SubsProgress;
+      NUDProgressTanks.Value = (decimal)country.TanksProgress;
       NUDProgressAir.Value = (decimal)country.AircraftProgress;
       NUDProgressSubs.Value = (decimal)country.SubsProgress;
       NUDProgressNavy.Value = (decimal)country.NavyProgress;
@@ -533,11 +533,18 @@ namespace ed
       NUDSMPs.Value = (decimal)country.SMPsPoints;
       NUDSTPs.Value = (decimal)country.STPsPoints;
       NUDAIPs.Value = (decimal)country.AIPsPoints;
+      NUDSocialUnrest.Value = (decimal)country.SocialUnrest;
+      NUDWarEconomy.Value = (decimal)country.WarEconomy;
       CBCountryPower.SelectedIndex = country.Power - 1;
       CBCountryRegion.SelectedIndex = country.Region - 1;
       CBCountryDifficultyLevel.SelectedIndex = country.DifficultyLevel;
       NUDCountryNuclearBombs.Value = (decimal)country.NuclearBombs;
       NUDCountryDPGrowth.Value = (decimal)country.DpPerMonth;
+      NUDLev1.Value = (decimal)country.Lev1;
+      NUDLev2.Value = (decimal)country.Lev2;
+      NUDLev3.Value = (decimal)country.Lev3;
+      NUDLev4.Value = (decimal)country.Lev4;
+      NUDLev5.Value = (decimal)country.Lev5;
       NUDUnkeep.Value = (decimal)country.UpkeepCostModifier;
       NUDWinterBattle.Value = (decimal)country.WinterBattle;
       NUDWinterMove.Value = (decimal)country.WinterMove;
@@ -579,7 +586,7 @@ namespace ed
 
     /// <summary>
     /// A "None" country is added ahead of the file's rows, so the file's countries follow it in the
-    /// list. Rows are read at fixed column positions and need at least 66 fields. A row without
+    /// list. Rows are read at fixed column positions and need at least 69 fields. A row without
     /// them, or an empty line, throws and stops the load.
     /// </summary>
     private void LoadCountry(String file_path)
@@ -628,7 +635,7 @@ namespace ed
           c.NavyTechnologyInvestments = int.Parse(ss[33]);
           c.NukesTechnologyInvestments = int.Parse(ss[34]);
           c.ArtilleryProgress = int.Parse(ss[35]);
-          c.SubsProgress = int.Parse(ss[36]);
+          c.TanksProgress = int.Parse(ss[36]);
           c.AircraftProgress = int.Parse(ss[37]);
           c.SubsProgress = int.Parse(ss[38]);
           c.NavyProgress = int.Parse(ss[39]);
@@ -648,9 +655,9 @@ namespace ed
           c.UpkeepCostModifier = float.Parse(ss[63].Replace('.', ','));
           c.WinterBattle = int.Parse(ss[64]);
           c.WinterMove = int.Parse(ss[65]);
-          c.MudBattle = int.Parse(ss[65]);
-          c.MudMove = int.Parse(ss[65]);
-          c.CountryTypeSpecialFlags = int.Parse(ss[65]);
+          c.MudBattle = int.Parse(ss[66]);
+          c.MudMove = int.Parse(ss[67]);
+          c.CountryTypeSpecialFlags = int.Parse(ss[68]);
 
           Editor.Instance.countries.Add(c);
         }

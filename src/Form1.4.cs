@@ -291,13 +291,13 @@ public partial class Form1 : Form
     country.NavyTechnology = (int) this.NUDNavyTech.Value;
     country.NukesTechnology = (int) this.NUDNukeTech.Value;
     country.ArtilleryInvestments = (int) this.NUDInvestmentsAtrillery.Value;
-    country.SubsTechnologyInvestments = (int) this.NUDInvestmentsSubs.Value;
+    country.TanksTechnologyInvestments = (int) this.NUDInvestmentsTanks.Value;
     country.AircraftTechnologyInvestments = (int) this.NUDInvestmentsAir.Value;
     country.SubsTechnologyInvestments = (int) this.NUDInvestmentsSubs.Value;
     country.NavyTechnologyInvestments = (int) this.NUDInvestmentsNavy.Value;
     country.NukesTechnologyInvestments = (int) this.NUDInvestmentsNuke.Value;
     country.ArtilleryProgress = (int) this.NUDProgressArtillery.Value;
-    country.SubsProgress = (int) this.NUDProgressSubs.Value;
+    country.TanksProgress = (int) this.NUDProgressTanks.Value;
     country.AircraftProgress = (int) this.NUDProgressAir.Value;
     country.SubsProgress = (int) this.NUDProgressSubs.Value;
     country.NavyProgress = (int) this.NUDProgressNavy.Value;

@@ -30,6 +30,36 @@ static class Ui
 
   public static void Click(object form, string handler) => Call(form, handler, form, EventArgs.Empty);
 
+  /// <summary>
+  /// Runs a handler that opens a folder dialog, and answers the dialog with OK on the given path.
+  /// </summary>
+  public static void ChooseFolder(object form, string dialog, string path, string handler)
+  {
+    Get<FolderBrowserDialog>(form, dialog).SelectedPath = path;
+    var timer = new Timer() { Interval = 50 };
+    timer.Tick += (s, e) =>
+    {
+      foreach (Form open in Application.OpenForms)
+      {
+        if (open.Modal)
+        {
+          timer.Stop();
+          open.DialogResult = DialogResult.OK;
+          return;
+        }
+      }
+    };
+    timer.Start();
+    try
+    {
+      Click(form, handler);
+    }
+    finally
+    {
+      timer.Dispose();
+    }
+  }
+
   /// <summary>A new Form1, shown, so that its Shown handler has run.</summary>
   public static Form1 NewForm()
   {
