@@ -477,7 +477,7 @@ namespace ed
                                         // column and (X+1, Y) from an odd one.
                                         if (GPS.X % 2 == 0)
                                             yy = yy + 1;
-                                        if (yy < Editor.Instance.MapHeight - 1)
+                                        if (yy < Editor.Instance.MapHeight)
                                             Editor.Instance.Hexes[GPS.X + 1, yy].SetRiverOnDirection(5, Editor.Instance.Hexes[GPS.X, GPS.Y].IsRiverOnDirection(Step));
                                     }
                                     break;
@@ -493,7 +493,7 @@ namespace ed
                                         // Y+1) from an even column and (X-1, Y) from an odd one.
                                         if (GPS.X % 2 == 0)
                                             yy = yy + 1;
-                                        if (yy < Editor.Instance.MapHeight - 1)
+                                        if (yy < Editor.Instance.MapHeight)
                                             Editor.Instance.Hexes[GPS.X - 1, yy].SetRiverOnDirection(1, Editor.Instance.Hexes[GPS.X, GPS.Y].IsRiverOnDirection(Step));
                                     }
                                     break;
@@ -676,8 +676,10 @@ namespace ed
                             Unit unit = Editor.Instance.Hexes[GPS.X, GPS.Y].Unit;
                             selectedUnit = unit;
                 
-                            // Type and Level are stored 1-based, while the combos are 0-based.
-                            unitTypeCombo.SelectedIndex = (int)(unit.Type - 1);
+                            // Type is the number in the brackets of the type combo's labels: 0-6
+                            // at positions 0-6, 20-22 at 7-9. Level is stored 1-based, while the
+                            // combo is 0-based.
+                            unitTypeCombo.SelectedIndex = unit.Type < 20 ? unit.Type : unit.Type - 13;
                             unitNameEdit.Text = unit.Name;
                             unitLevelCombo.SelectedIndex = (int)(unit.Level - 1);
                             unitOwnerCombo.SelectedIndex = (int)(unit.Owner);

@@ -6,7 +6,6 @@ namespace ed.Tests;
 
 public class RendererTests
 {
-  // Hexes of 4 world units at 4 pixels a unit (Zoom 0): 16 pixels corner to centre.
   const float Radius = 16f;
   static readonly float Height = (float) Math.Sqrt(3.0) * Radius;
 
@@ -21,7 +20,7 @@ public class RendererTests
     renderer = new Renderer(IntPtr.Zero, new Size(800, 600));
   }
 
-  static Point Centre(int x, int y) => Point.Round(new PointF(Radius + 1.5f * Radius * x, Height * (y + 0.5f) + (x % 2 == 0 ? Height / 2f : 0f)));
+  static Point Centre(int x, int y) => Ui.Pixel(x, y);
 
   [Fact]
   public void CentrePixelMapsBackToItsHexInEvenAndOddColumns()

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -58,6 +59,32 @@ static class Ui
     {
       timer.Dispose();
     }
+  }
+
+  // Hexes of 16 pixels corner to centre at the start (Zoom 0, map's top left at the panel's).
+  const float Radius = 16f;
+  static readonly float Height = (float) Math.Sqrt(3.0) * Radius;
+
+  /// <summary>The panel pixel at a hex's centre, moved by (dx, dy).</summary>
+  public static Point Pixel(int x, int y, int dx = 0, int dy = 0) => Point.Round(new PointF(Radius + 1.5f * Radius * x + dx, Height * (y + 0.5f) + (x % 2 == 0 ? Height / 2f : 0f) + dy));
+
+  /// <summary>Presses and releases a mouse button on the render panel, at from and then at to.</summary>
+  public static void Press(Form1 form, MouseButtons button, Point from, Point? to = null)
+  {
+    Call(form, "renderPanel_MouseDown", form, new MouseEventArgs(button, 1, from.X, from.Y, 0));
+    Point up = to ?? from;
+    Call(form, "renderPanel_MouseUp", form, new MouseEventArgs(button, 1, up.X, up.Y, 0));
+  }
+
+  public static void ClickHex(Form1 form, MouseButtons button, int x, int y) => Press(form, button, Pixel(x, y));
+
+  /// <summary>A new Form1 with File -> New done, on the given tab.</summary>
+  public static Form1 NewScenario(int tab)
+  {
+    Form1 form = NewForm();
+    Click(form, "newToolStripMenuItem_Click");
+    Get<TabControl>(form, "toolPanels").SelectedIndex = tab;
+    return form;
   }
 
   /// <summary>A new Form1, shown, so that its Shown handler has run.</summary>
