@@ -3,36 +3,34 @@ using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
+using static ed.Tests.Ui;
+
 namespace ed.Tests;
 
 public class MapEditingTests
 {
-  static T C<T>(Form1 form, string name) => Ui.Get<T>(form, name);
-
-  static Hex H(int x, int y) => Editor.Instance.Hexes[x, y];
-
   [Fact]
   public void TerrainSetByClickAndByBoxThenFillAndUndo()
   {
     using var form = Ui.NewScenario(0);
-    C<ComboBox>(form, "terrainTypeCmb").SelectedIndex = 6;
-    C<CheckBox>(form, "CBAllowInvasion").Checked = true;
+    Get<ComboBox>(form, "terrainTypeCmb").SelectedIndex = 6;
+    Get<CheckBox>(form, "CBAllowInvasion").Checked = true;
     Ui.ClickHex(form, MouseButtons.Left, 3, 3);
     Assert.Equal(6, H(3, 3).Type);
     Assert.True(H(3, 3).AllowInvasion);
 
-    C<RadioButton>(form, "radioButton2").Checked = true;
-    C<ComboBox>(form, "terrainTypeCmb").SelectedIndex = 2;
+    Get<RadioButton>(form, "radioButton2").Checked = true;
+    Get<ComboBox>(form, "terrainTypeCmb").SelectedIndex = 2;
     Ui.Press(form, MouseButtons.Left, Ui.Pixel(12, 8), Ui.Pixel(10, 6));
     Assert.All(from x in Enumerable.Range(10, 3) from y in Enumerable.Range(6, 3) select H(x, y).Type, t => Assert.Equal(2, t));
     Assert.Equal(0, H(13, 8).Type);
-    C<RadioButton>(form, "RBNormal").Checked = true;
+    Get<RadioButton>(form, "RBNormal").Checked = true;
 
     // A ring of forest round (20, 20) stops the fill of mountains at the ring.
     foreach (Point p in new[] { new Point(20, 19), new Point(21, 20), new Point(21, 21), new Point(20, 21), new Point(19, 21), new Point(19, 20) })
       H(p.X, p.Y).Type = 2;
-    C<RadioButton>(form, "fillTerrainRbtn").Checked = true;
-    C<ComboBox>(form, "terrainTypeCmb").SelectedIndex = 6;
+    Get<RadioButton>(form, "fillTerrainRbtn").Checked = true;
+    Get<ComboBox>(form, "terrainTypeCmb").SelectedIndex = 6;
     Ui.ClickHex(form, MouseButtons.Left, 20, 20);
     Assert.Equal(6, H(20, 20).Type);
     Assert.Equal(2, H(21, 21).Type);
@@ -64,12 +62,12 @@ public class MapEditingTests
   public void CoastalZoneSetAndFill()
   {
     using var form = Ui.NewScenario(2);
-    var zones = C<ComboBox>(form, "seaZoneCombo");
+    var zones = Get<ComboBox>(form, "seaZoneCombo");
     zones.SelectedItem = "Baltic Sea(2)";
     Ui.ClickHex(form, MouseButtons.Left, 4, 4);
     Assert.Equal(2, H(4, 4).Coast);
     zones.SelectedItem = "Mediterranean Sea(4)";
-    C<RadioButton>(form, "fillHexCoastRbtn").Checked = true;
+    Get<RadioButton>(form, "fillHexCoastRbtn").Checked = true;
     Ui.ClickHex(form, MouseButtons.Left, 0, 0);
     Assert.Equal(4, H(59, 39).Coast);
     Assert.Equal(2, H(4, 4).Coast);
@@ -79,13 +77,13 @@ public class MapEditingTests
   public void OwnershipSetAndFillOfTheCheckedFieldsThenUndo()
   {
     using var form = Ui.NewScenario(3);
-    C<ComboBox>(form, "countryCombo").SelectedIndex = 2;
+    Get<ComboBox>(form, "countryCombo").SelectedIndex = 2;
     Ui.ClickHex(form, MouseButtons.Left, 1, 1);
     Assert.Equal(new byte[] { 2, 2, 2 }, new[] { H(1, 1).Controller, H(1, 1).Owner, H(1, 1).OriginalOwner });
 
-    C<CheckBox>(form, "insertOrigOwnerRbtn").Checked = false;
-    C<RadioButton>(form, "fillHexOwnRbtn").Checked = true;
-    C<ComboBox>(form, "countryCombo").SelectedIndex = 3;
+    Get<CheckBox>(form, "insertOrigOwnerRbtn").Checked = false;
+    Get<RadioButton>(form, "fillHexOwnRbtn").Checked = true;
+    Get<ComboBox>(form, "countryCombo").SelectedIndex = 3;
     Ui.ClickHex(form, MouseButtons.Left, 30, 30);
     Assert.Equal(new byte[] { 3, 3, 0 }, new[] { H(30, 30).Controller, H(30, 30).Owner, H(30, 30).OriginalOwner });
     Assert.Equal(2, H(1, 1).Controller);
@@ -97,7 +95,7 @@ public class MapEditingTests
   public void FortSetByClick()
   {
     using var form = Ui.NewScenario(4);
-    C<ComboBox>(form, "fortCombo").SelectedIndex = 5;
+    Get<ComboBox>(form, "fortCombo").SelectedIndex = 5;
     Ui.ClickHex(form, MouseButtons.Left, 7, 2);
     Assert.Equal(5, H(7, 2).Fort);
   }
@@ -106,17 +104,17 @@ public class MapEditingTests
   public void CityAddedByRightClickSelectedUpdatedAndDeleted()
   {
     using var form = Ui.NewScenario(5);
-    C<TextBox>(form, "cityNameEdit").Text = "Berlin";
-    C<TextBox>(form, "cityVPEdit").Text = "5";
+    Get<TextBox>(form, "cityNameEdit").Text = "Berlin";
+    Get<TextBox>(form, "cityVPEdit").Text = "5";
     Ui.ClickHex(form, MouseButtons.Right, 8, 9);
     City city = Assert.Single(Editor.Instance.cities);
     Assert.Same(city, H(8, 9).City);
     Assert.Equal(5, city.VP);
 
-    C<TextBox>(form, "cityNameEdit").Text = "";
+    Get<TextBox>(form, "cityNameEdit").Text = "";
     Ui.ClickHex(form, MouseButtons.Left, 8, 9);
-    Assert.Equal("Berlin", C<TextBox>(form, "cityNameEdit").Text);
-    C<TextBox>(form, "cityVPEdit").Text = "9";
+    Assert.Equal("Berlin", Get<TextBox>(form, "cityNameEdit").Text);
+    Get<TextBox>(form, "cityVPEdit").Text = "9";
     Ui.ClickHex(form, MouseButtons.Right, 8, 9);
     Assert.Equal(9, Assert.Single(Editor.Instance.cities).VP);
 
@@ -129,18 +127,18 @@ public class MapEditingTests
   public void UnitPlacedByRightClickReserveAddDeleteAndMapDelete()
   {
     using var form = Ui.NewScenario(6);
-    C<ComboBox>(form, "unitTypeCombo").SelectedIndex = 4;
-    C<TextBox>(form, "unitNameEdit").Text = "Panzer";
-    C<ComboBox>(form, "unitOwnerCombo").SelectedIndex = 1;
+    Get<ComboBox>(form, "unitTypeCombo").SelectedIndex = 4;
+    Get<TextBox>(form, "unitNameEdit").Text = "Panzer";
+    Get<ComboBox>(form, "unitOwnerCombo").SelectedIndex = 1;
     Ui.ClickHex(form, MouseButtons.Right, 2, 3);
     Unit unit = H(2, 3).Unit;
     Assert.Equal(new object[] { 4, "Panzer", 1L, -1, 100 }, new object[] { unit.Type, unit.Name, unit.ID, unit.statistic[7], unit.statistic[0] });
 
     Ui.ClickHex(form, MouseButtons.Left, 2, 3);
-    Assert.Equal(4, C<ComboBox>(form, "unitTypeCombo").SelectedIndex);
+    Assert.Equal(4, Get<ComboBox>(form, "unitTypeCombo").SelectedIndex);
 
     Ui.Click(form, "button4_Click");
-    var reserve = C<ListBox>(form, "LBReserved");
+    var reserve = Get<ListBox>(form, "LBReserved");
     Assert.Equal("2: Panzer", Assert.Single(reserve.Items));
     reserve.SelectedIndex = 0;
     Ui.Click(form, "button5_Click");
@@ -155,23 +153,23 @@ public class MapEditingTests
   public void NavalUnitAndFleetAddDeleteAndFilter()
   {
     using var form = Ui.NewScenario(8);
-    C<TextBox>(form, "fleetNameEdit").Text = "Home";
+    Get<TextBox>(form, "fleetNameEdit").Text = "Home";
     Ui.Click(form, "button7_Click");
-    C<TextBox>(form, "fleetNameEdit").Text = "Raiders";
+    Get<TextBox>(form, "fleetNameEdit").Text = "Raiders";
     Ui.Click(form, "button7_Click");
-    C<ComboBox>(form, "navalUnitTypeCombo").SelectedIndex = 1;
-    Assert.Equal("16", C<TextBox>(form, "NavalHitPoints").Text);
-    C<TextBox>(form, "navalUnitNameEdit").Text = "Hood";
-    C<ComboBox>(form, "navalUnitFleetCombo").SelectedIndex = 0;
+    Get<ComboBox>(form, "navalUnitTypeCombo").SelectedIndex = 1;
+    Assert.Equal("16", Get<TextBox>(form, "NavalHitPoints").Text);
+    Get<TextBox>(form, "navalUnitNameEdit").Text = "Hood";
+    Get<ComboBox>(form, "navalUnitFleetCombo").SelectedIndex = 0;
     Ui.Click(form, "button6_Click");
-    C<TextBox>(form, "navalUnitNameEdit").Text = "Graf";
-    C<ComboBox>(form, "navalUnitFleetCombo").SelectedIndex = 1;
+    Get<TextBox>(form, "navalUnitNameEdit").Text = "Graf";
+    Get<ComboBox>(form, "navalUnitFleetCombo").SelectedIndex = 1;
     Ui.Click(form, "button13_Click");
     Assert.Equal(new[] { 1, 2 }, Editor.Instance.navalUnits.Select(n => n.Fleet));
     Assert.Equal(new[] { 0, 1 }, Editor.Instance.navalUnits.Select(n => n.statistic[2]));
 
-    var fleets = C<ListBox>(form, "LBFleets");
-    var ships = C<ListBox>(form, "LBNavalUnits");
+    var fleets = Get<ListBox>(form, "LBFleets");
+    var ships = Get<ListBox>(form, "LBNavalUnits");
     Assert.Equal(new object[] { "Show all", "1: Home", "2: Raiders" }, fleets.Items.Cast<object>());
     fleets.SelectedIndex = 2;
     Assert.Equal("2: Graf", Assert.Single(ships.Items));
@@ -190,34 +188,22 @@ public class MapEditingTests
   public void NavalUnitOfType6PutsItsIdIntoTheChosenReserveUnit()
   {
     using var form = Ui.NewScenario(6);
-    C<ComboBox>(form, "unitTypeCombo").SelectedIndex = 6;
-    C<ComboBox>(form, "unitOwnerCombo").SelectedIndex = 1;
+    Get<ComboBox>(form, "unitTypeCombo").SelectedIndex = 6;
+    Get<ComboBox>(form, "unitOwnerCombo").SelectedIndex = 1;
     Ui.Click(form, "button4_Click");
     Ui.Click(form, "button4_Click");
-    C<ComboBox>(form, "unitOwnerCombo").SelectedIndex = 2;
+    Get<ComboBox>(form, "unitOwnerCombo").SelectedIndex = 2;
     Ui.Click(form, "button4_Click");
-    C<ComboBox>(form, "navalUnitOwnerCombo").SelectedIndex = 1;
-    C<ComboBox>(form, "navalUnitTypeCombo").SelectedIndex = 5;
+    Get<ComboBox>(form, "navalUnitOwnerCombo").SelectedIndex = 1;
+    Get<ComboBox>(form, "navalUnitTypeCombo").SelectedIndex = 5;
     int listed = -1;
-    var timer = new Timer() { Interval = 50 };
-    timer.Tick += (s, e) =>
+    WhileModal(dialog =>
     {
-      foreach (Form open in Application.OpenForms)
-      {
-        if (open is SelectUnit dialog)
-        {
-          timer.Stop();
-          var units = Ui.Get<ListBox>(dialog, "LBUnits");
-          listed = units.Items.Count;
-          units.SelectedIndex = 0;
-          Ui.Click(dialog, "btnOK_Click");
-          return;
-        }
-      }
-    };
-    timer.Start();
-    Ui.Click(form, "button6_Click");
-    timer.Dispose();
+      var units = Get<ListBox>(dialog, "LBUnits");
+      listed = units.Items.Count;
+      units.SelectedIndex = 0;
+      Click(dialog, "btnOK_Click");
+    }, () => Click(form, "button6_Click"));
     Assert.Equal(2, listed);
     Assert.Equal(1, Editor.Instance.units[0].statistic[7]);
   }
@@ -226,12 +212,12 @@ public class MapEditingTests
   public void SeaEdgeAddedBothWaysAndOneDirectionDeleted()
   {
     using var form = Ui.NewScenario(9);
-    C<ListBox>(form, "LBNodesA").SelectedItem = "North Sea";
-    C<ListBox>(form, "LBNodesB").SelectedItem = "Atlantic Ocean";
-    C<TextBox>(form, "EdgesX").Text = "4";
-    C<TextBox>(form, "EdgesY").Text = "7";
+    Get<ListBox>(form, "LBNodesA").SelectedItem = "North Sea";
+    Get<ListBox>(form, "LBNodesB").SelectedItem = "Atlantic Ocean";
+    Get<TextBox>(form, "EdgesX").Text = "4";
+    Get<TextBox>(form, "EdgesY").Text = "7";
     Ui.Click(form, "button10_Click");
-    var edges = C<ListBox>(form, "LBEdges");
+    var edges = Get<ListBox>(form, "LBEdges");
     Assert.Equal(new object[] { "1 => 3", "3 => 1" }, edges.Items.Cast<object>());
     Assert.All(Editor.Instance.edges, e => Assert.Equal((4, 7), (e.X, e.Y)));
     edges.SelectedIndex = 1;
@@ -243,21 +229,21 @@ public class MapEditingTests
   public void CityLinkPickedByTwoClicksAddedBothWaysListedAndDeleted()
   {
     using var form = Ui.NewScenario(5);
-    C<TextBox>(form, "cityNameEdit").Text = "Berlin";
+    Get<TextBox>(form, "cityNameEdit").Text = "Berlin";
     Ui.ClickHex(form, MouseButtons.Right, 3, 3);
-    C<TextBox>(form, "cityNameEdit").Text = "Hamburg";
+    Get<TextBox>(form, "cityNameEdit").Text = "Hamburg";
     Ui.ClickHex(form, MouseButtons.Right, 6, 2);
-    C<TabControl>(form, "toolPanels").SelectedIndex = 12;
+    Get<TabControl>(form, "toolPanels").SelectedIndex = 12;
     Ui.ClickHex(form, MouseButtons.Left, 3, 3);
     Ui.ClickHex(form, MouseButtons.Left, 6, 2);
-    Assert.Equal(("Berlin", "Hamburg"), (C<TextBox>(form, "TBCity1").Text, C<TextBox>(form, "TBCity2").Text));
-    C<RadioButton>(form, "RBSee").Checked = true;
+    Assert.Equal(("Berlin", "Hamburg"), (Get<TextBox>(form, "TBCity1").Text, Get<TextBox>(form, "TBCity2").Text));
+    Get<RadioButton>(form, "RBSee").Checked = true;
     Ui.Click(form, "button3_Click");
-    var links = C<ListBox>(form, "LBCityGraf");
+    var links = Get<ListBox>(form, "LBCityGraf");
     Assert.Equal(new object[] { "(3,3) Berlin>(6,2) Hamburg", "(6,2) Hamburg>(3,3) Berlin" }, links.Items.Cast<object>());
-    C<RadioButton>(form, "RBLand").Checked = true;
+    Get<RadioButton>(form, "RBLand").Checked = true;
     Assert.Empty(links.Items);
-    C<RadioButton>(form, "RBSee").Checked = true;
+    Get<RadioButton>(form, "RBSee").Checked = true;
     links.SelectedIndex = 0;
     Ui.Click(form, "button16_Click");
     Assert.Empty(links.Items);

@@ -31,12 +31,9 @@ static class Ui
 
   public static void Click(object form, string handler) => Call(form, handler, form, EventArgs.Empty);
 
-  /// <summary>
-  /// Runs a handler that opens a folder dialog, and answers the dialog with OK on the given path.
-  /// </summary>
-  public static void ChooseFolder(object form, string dialog, string path, string handler)
+  /// <summary>Runs a handler that opens a modal window, and answers the window from a timer.</summary>
+  public static void WhileModal(Action<Form> answer, Action run)
   {
-    Get<FolderBrowserDialog>(form, dialog).SelectedPath = path;
     var timer = new Timer() { Interval = 50 };
     timer.Tick += (s, e) =>
     {
@@ -45,7 +42,7 @@ static class Ui
         if (open.Modal)
         {
           timer.Stop();
-          open.DialogResult = DialogResult.OK;
+          answer(open);
           return;
         }
       }
@@ -53,13 +50,24 @@ static class Ui
     timer.Start();
     try
     {
-      Click(form, handler);
+      run();
     }
     finally
     {
       timer.Dispose();
     }
   }
+
+  /// <summary>
+  /// Runs a handler that opens a folder dialog, and answers the dialog with OK on the given path.
+  /// </summary>
+  public static void ChooseFolder(object form, string dialog, string path, string handler)
+  {
+    Get<FolderBrowserDialog>(form, dialog).SelectedPath = path;
+    WhileModal(open => open.DialogResult = DialogResult.OK, () => Click(form, handler));
+  }
+
+  public static Hex H(int x, int y) => Editor.Instance.Hexes[x, y];
 
   // Hexes of 16 pixels corner to centre at the start (Zoom 0, map's top left at the panel's).
   const float Radius = 16f;

@@ -2,28 +2,26 @@ using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
+using static ed.Tests.Ui;
+
 namespace ed.Tests;
 
 public class WeatherTests
 {
-  static T C<T>(Form1 form, string name) => Ui.Get<T>(form, name);
-
-  static Hex H(int x, int y) => Editor.Instance.Hexes[x, y];
-
   /// <summary>The weather tab with groups of 3 x 2 hexes, in mud or winter mode.</summary>
   static Form1 WeatherTab(int type)
   {
     Form1 form = Ui.NewScenario(7);
-    C<ComboBox>(form, "CBType").SelectedIndex = type;
-    C<NumericUpDown>(form, "NUDWidth").Value = 3;
-    C<NumericUpDown>(form, "NUDHeight").Value = 2;
+    Get<ComboBox>(form, "CBType").SelectedIndex = type;
+    Get<NumericUpDown>(form, "NUDWidth").Value = 3;
+    Get<NumericUpDown>(form, "NUDHeight").Value = 2;
     return form;
   }
 
   static void SetNup(Form1 form, int first)
   {
     for (int i = 0; i < 12; ++i)
-      C<NumericUpDown>(form, "NUP" + i).Value = first + i;
+      Get<NumericUpDown>(form, "NUP" + i).Value = first + i;
   }
 
   [Fact]
@@ -40,7 +38,7 @@ public class WeatherTests
     }
     Assert.Null(H(6, 3).MudProbability);
 
-    C<ComboBox>(form, "CBType").SelectedIndex = 1;
+    Get<ComboBox>(form, "CBType").SelectedIndex = 1;
     SetNup(form, 40);
     Ui.ClickHex(form, MouseButtons.Left, 3, 2);
     Assert.Equal(Enumerable.Range(40, 12).Select(v => (byte) v), H(5, 3).WinterProbability);
@@ -54,11 +52,11 @@ public class WeatherTests
     SetNup(form, 20);
     Ui.ClickHex(form, MouseButtons.Left, 0, 0);
     SetNup(form, 0);
-    C<RadioButton>(form, "RBSelect").Checked = true;
+    Get<RadioButton>(form, "RBSelect").Checked = true;
     Ui.ClickHex(form, MouseButtons.Left, 1, 1);
     Assert.True(H(1, 1).acitve);
     Assert.False(H(3, 0).acitve);
-    Assert.Equal(Enumerable.Range(20, 12), Enumerable.Range(0, 12).Select(i => (int) C<NumericUpDown>(form, "NUP" + i).Value));
+    Assert.Equal(Enumerable.Range(20, 12), Enumerable.Range(0, 12).Select(i => (int) Get<NumericUpDown>(form, "NUP" + i).Value));
   }
 
   [Fact]
