@@ -16,4 +16,20 @@ public class StartTests
     Editor.Instance.Hexes = new Hex[3, 2] { { new Hex(), new Hex() }, { new Hex(), new Hex() }, { new Hex(), new Hex() } };
     Ui.Click(form, "timer1_Tick");
   }
+
+  [Fact]
+  public void AboutClosesToHiddenAndTheMenuShowsItAgain()
+  {
+    using var form = Ui.NewForm();
+    Ui.Click(form, "aboutWW2EditorToolStripMenuItem_Click");
+    var about = Ui.Get<About>(form, "aboutWindow");
+    Assert.True(about.Visible);
+    about.Close();
+    Assert.False(about.Visible);
+    Assert.False(about.IsDisposed);
+    Ui.Click(form, "aboutWW2EditorToolStripMenuItem_Click");
+    Assert.True(about.Visible);
+    Ui.Click(about, "btnOK_Click");
+    Assert.False(about.Visible);
+  }
 }
