@@ -21,17 +21,17 @@ namespace Microsoft.DirectX
 
 namespace Microsoft.DirectX.Direct3D
 {
-  public enum DeviceType { Hardware = 1, Reference = 2 }
+  public enum DeviceType { Hardware }
 
   [Flags]
-  public enum CreateFlags { SoftwareVertexProcessing = 32, HardwareVertexProcessing = 64 }
+  public enum CreateFlags { SoftwareVertexProcessing }
 
-  public enum SwapEffect { Discard = 1, Flip = 2, Copy = 3 }
+  public enum SwapEffect { Discard }
 
   [Flags]
-  public enum ClearFlags { Target = 1, ZBuffer = 2, Stencil = 4 }
+  public enum ClearFlags { Target }
 
-  public enum PrimitiveType { PointList = 1, LineList = 2, LineStrip = 3, TriangleList = 4, TriangleStrip = 5, TriangleFan = 6 }
+  public enum PrimitiveType { LineList, TriangleList }
 
   [Flags]
   public enum VertexFormats { Transformed = 4, Diffuse = 64 }

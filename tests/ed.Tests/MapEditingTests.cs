@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -311,5 +312,31 @@ public class MapEditingTests
     Assert.Equal((4U, 5U), (Editor.Instance.MapWidth, Editor.Instance.MapHeight));
     Assert.Equal(1, H(0, 4).Type);
     Assert.Equal(0, H(3, 0).Type);
+  }
+
+  [Fact]
+  public void CommandersTabListsACountrysCommandersShowsOneAndSavesItsEdits()
+  {
+    string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+    Directory.CreateDirectory(dir);
+    using var form = Ui.NewScenario(11);
+    Editor.Instance.SaveScenarioToDirectory(dir);
+    File.WriteAllLines(Path.Combine(dir, "commanders.csv"), new[] { "5;Rommel;1;4;3;1", "6;Guderian;1;5;2;0", "7;Gamelin;2;2;1;2" });
+    Ui.ChooseFolder(form, "openScenarioDirDlg", dir, "openToolStripMenuItem_Click");
+    Directory.Delete(dir, true);
+
+    Ui.Get<ComboBox>(form, "CBComandersCountry").SelectedItem = "Germany";
+    var list = Ui.Get<ListBox>(form, "LBComanders");
+    Assert.Equal(new[] { "5: Rommel", "6: Guderian" }, list.Items.Cast<string>());
+    list.SelectedIndex = 0;
+    var id = Ui.Get<TextBox>(form, "TBCommandersID");
+    var skill = Ui.Get<NumericUpDown>(form, "NUDCommandersSkill");
+    Assert.Equal(("5", 4m, 3m, 1), (id.Text, skill.Value, Ui.Get<NumericUpDown>(form, "NUDCommandersExp").Value, Ui.Get<ComboBox>(form, "CBCommandersStatus").SelectedIndex));
+
+    id.Text = "9";
+    skill.Value = 6;
+    Ui.Click(form, "button2_Click");
+    Commander rommel = Editor.Instance.commanders.Single(n => n.Name == "Rommel");
+    Assert.Equal((9, 6, 3, 1), (rommel.ID, rommel.Skill, rommel.Experience, rommel.Status));
   }
 }
