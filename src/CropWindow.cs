@@ -36,35 +36,43 @@ public class CropWindow : Form
   }
 
   /// <summary>
-  /// Expects exactly "(x, y)" with one space after the comma: the first and last characters are
-  /// dropped and y starts two characters past the comma.
+  /// Expects "(x, y)": the first and last characters are dropped and y starts past the comma,
+  /// with or without a space. Text that doesn't parse, a corner outside the map and equal x or y
+  /// are refused with a message, and the window stays open.
   /// </summary>
   private void btnOK_Click(object sender, EventArgs e)
   {
-    string str1 = this.tbTopLeft.Text.Trim();
-    string str2 = str1.Remove(0, 1);
-    string str3 = str2.Remove(str2.Length - 1);
-    uint result1 = uint.Parse(str3.Substring(0, str3.IndexOf(',')));
-    uint result2 = uint.Parse(str3.Substring(str3.IndexOf(',') + 2));
-    string str4 = this.tbBottomRight.Text.Trim();
-    string str5 = str4.Remove(0, 1);
-    string str6 = str5.Remove(str5.Length - 1);
-    uint result3 = uint.Parse(str6.Substring(0, str6.IndexOf(',')));
-    uint result4 = uint.Parse(str6.Substring(str6.IndexOf(',') + 2));
-    // Bounds are checked before the swap, so the corners may be given in either order.
-    if ((long) result1 >= (long) Editor.Instance.MapWidth || (long) result3 >= (long) Editor.Instance.MapWidth)
-      throw new ArgumentException("invalid x");
-    if ((long) result2 >= (long) Editor.Instance.MapHeight || (long) result4 >= (long) Editor.Instance.MapHeight)
-      throw new ArgumentException("invalid y");
-    if (result1 > result3)
-      this.swap<uint>(ref result1, ref result3);
-    if (result2 > result4)
-      this.swap<uint>(ref result2, ref result4);
-    // Equal x or equal y throws, so a crop is always at least two cells wide and high.
-    if (result1 == result3 || result2 == result4)
-      throw new Exception();
-    Editor.Instance.CropMap(result1, result3, result2, result4);
-    this.Close();
+    try
+    {
+      string str1 = this.tbTopLeft.Text.Trim();
+      string str2 = str1.Remove(0, 1);
+      string str3 = str2.Remove(str2.Length - 1);
+      uint result1 = uint.Parse(str3.Substring(0, str3.IndexOf(',')));
+      uint result2 = uint.Parse(str3.Substring(str3.IndexOf(',') + 1));
+      string str4 = this.tbBottomRight.Text.Trim();
+      string str5 = str4.Remove(0, 1);
+      string str6 = str5.Remove(str5.Length - 1);
+      uint result3 = uint.Parse(str6.Substring(0, str6.IndexOf(',')));
+      uint result4 = uint.Parse(str6.Substring(str6.IndexOf(',') + 1));
+      // Bounds are checked before the swap, so the corners may be given in either order.
+      if ((long) result1 >= (long) Editor.Instance.MapWidth || (long) result3 >= (long) Editor.Instance.MapWidth)
+        throw new ArgumentException("invalid x");
+      if ((long) result2 >= (long) Editor.Instance.MapHeight || (long) result4 >= (long) Editor.Instance.MapHeight)
+        throw new ArgumentException("invalid y");
+      if (result1 > result3)
+        this.swap<uint>(ref result1, ref result3);
+      if (result2 > result4)
+        this.swap<uint>(ref result2, ref result4);
+      // Equal x or equal y is refused, so a crop is always at least two cells wide and high.
+      if (result1 == result3 || result2 == result4)
+        throw new ArgumentException("equal x or y");
+      Editor.Instance.CropMap(result1, result3, result2, result4);
+      this.Close();
+    }
+    catch (Exception ex) when (ex is ArgumentException || ex is FormatException || ex is OverflowException)
+    {
+      MessageBox.Show(ex.Message, this.Text);
+    }
   }
 
   private void btnCancel_Click(object sender, EventArgs e) => this.Close();

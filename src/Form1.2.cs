@@ -172,6 +172,9 @@ namespace ed
                             Editor.Instance.Hexes[i, j].acitve = false;
                     //locating center in interpolation
                     Renderer.Instance.HexEdgeHitTest(e.Location, out Hextor, out edge);
+                    // A click off the map hits no group.
+                    if (Hextor.X == -1 || Hextor.Y == -1)
+                        return;
                     // Integer division turns the hit hex into a group index. With a group width of
                     // 4, X = 10 gives group 2, and the multiply below turns it back into the
                     // group's first column, 8, so columns 8 to 11 are visited.
@@ -569,8 +572,11 @@ namespace ed
                             }
                             else
                             {
-                                // fill ownership in a given hex's surrounds
-                                if (Editor.Instance.Hexes[GPS.X, GPS.Y].Controller != (byte)countryCombo.SelectedIndex)
+                                // fill ownership in a given hex's surrounds, unless every checked
+                                // field already holds the chosen country
+                                if ((insertControllerRbtn.Checked && Editor.Instance.Hexes[GPS.X, GPS.Y].Controller != (byte)countryCombo.SelectedIndex)
+                                    || (insertOwnerRbtn.Checked && Editor.Instance.Hexes[GPS.X, GPS.Y].Owner != (byte)countryCombo.SelectedIndex)
+                                    || (insertOrigOwnerRbtn.Checked && Editor.Instance.Hexes[GPS.X, GPS.Y].OriginalOwner != (byte)countryCombo.SelectedIndex))
                                 {
                                     byte startCtrl = Editor.Instance.Hexes[GPS.X, GPS.Y].Controller;
                                     byte startOwn = Editor.Instance.Hexes[GPS.X, GPS.Y].Owner;
@@ -691,6 +697,8 @@ namespace ed
                     // русский перевод (слева English()): Перемещение/распутица   Зима   Земля/вода   мелкое\глубокое   лес/город/ферма  
                     //                                       Move / mud                 Winter      Ground/water    Shallow/Deep      Forest/city/farm
                     case 7:
+                        if (GPS.X == -1 || GPS.Y == -1)
+                            break;
                         // When weather_mod is true, weather values are written into the hex. When
                         // false, the hex is only picked: it is marked active and its values are
                         // loaded into the controls.
@@ -786,7 +794,7 @@ namespace ed
                     // ресурсы
                     case 12:
 
-                        if (Editor.Instance.Hexes[GPS.X, GPS.Y].City != null)
+                        if (GPS.X != -1 && GPS.Y != -1 && Editor.Instance.Hexes[GPS.X, GPS.Y].City != null)
                         {
                             // Two clicks on city hexes pick a pair. The first city is stored in
                             // firstCity; the second fills TBCity2 and clears firstCity, so the
@@ -834,7 +842,8 @@ namespace ed
                                     newCity.Name = cityNameEdit.Text;
                                     newCity.CityType = (byte)cityTypeCombo.SelectedIndex;
                                     newCity.OwnSupply = Int32.Parse(cityOwnSupplyEdit.Text);
-                                    newCity.PP = Single.Parse(cityPPEdit.Text);
+                                    // The PP box may be left empty or hold only a separator; either gives 0.
+                                    Single.TryParse(cityPPEdit.Text, out newCity.PP);
                                     newCity.VP = Int32.Parse(cityVPEdit.Text);
                                     newCity.X = hexHitTest.X;
                                     newCity.Y = hexHitTest.Y;
@@ -851,7 +860,7 @@ namespace ed
                                     city.Name = cityNameEdit.Text;
                                     city.CityType = (byte)cityTypeCombo.SelectedIndex;
                                     city.OwnSupply = Int32.Parse(cityOwnSupplyEdit.Text);
-                                    city.PP = Single.Parse(cityPPEdit.Text);
+                                    Single.TryParse(cityPPEdit.Text, out city.PP);
                                     city.VP = Int32.Parse(cityVPEdit.Text);
                                 }
                             }
@@ -988,9 +997,9 @@ namespace ed
                 return;
 
             string text = cityPPEdit.Text;
-            char decimalSeparator = CultureInfo.CurrentCulture.NumberFormat.CurrencyDecimalSeparator[0];
+            char decimalSeparator = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator[0];
             if (text[text.Length - 1] == decimalSeparator)
-                text.Remove(text.Length - 1, 1);
+                text = text.Remove(text.Length - 1, 1);
 
             if (text.Length == 0)
                 text = "0";

@@ -676,6 +676,7 @@ namespace ed
       Sea s = new Sea();
       seas.Clear();
       seaZoneCombo.Items.Clear();
+      fleetLocationCombo.Items.Clear();
       LBNodesA.Items.Clear();
       LBNodesB.Items.Clear();
       using (StreamReader sr = new StreamReader(file_path))

@@ -75,7 +75,7 @@ public partial class Form1 : Form
       0,
       int.Parse(this.NavalAvibilityTurn.Text)
     };
-    string s = ((string) this.unitTypeCombo.SelectedItem).Substring(((string) this.unitTypeCombo.SelectedItem).IndexOf('(') + 1, ((string) this.unitTypeCombo.SelectedItem).IndexOf(')') - (((string) this.unitTypeCombo.SelectedItem).IndexOf('(') + 1));
+    string s = ((string) this.navalUnitTypeCombo.SelectedItem).Substring(((string) this.navalUnitTypeCombo.SelectedItem).IndexOf('(') + 1, ((string) this.navalUnitTypeCombo.SelectedItem).IndexOf(')') - (((string) this.navalUnitTypeCombo.SelectedItem).IndexOf('(') + 1));
     NavalUnit navalUnit = new NavalUnit()
     {
       Type = int.Parse(s),
@@ -212,9 +212,9 @@ public partial class Form1 : Form
 
   private void navalUnitTypeCombo_SelectedIndexChanged(object sender, EventArgs e)
   {
-    int startIndex = ((string) this.unitTypeCombo.SelectedItem).IndexOf('(') + 1;
-    int endIndex = ((string) this.unitTypeCombo.SelectedItem).IndexOf(')');
-    int.Parse(((string) this.unitTypeCombo.SelectedItem).Substring(startIndex, endIndex - startIndex));
+    int startIndex = ((string) this.navalUnitTypeCombo.SelectedItem).IndexOf('(') + 1;
+    int endIndex = ((string) this.navalUnitTypeCombo.SelectedItem).IndexOf(')');
+    int.Parse(((string) this.navalUnitTypeCombo.SelectedItem).Substring(startIndex, endIndex - startIndex));
     // Both fields start at the table value for the chosen naval type's index, so the unit begins
     // at full hit points.
     this.NavalHitPoints.Text = Editor.Instance.navalMaxHit[this.navalUnitTypeCombo.SelectedIndex].ToString();
@@ -237,9 +237,9 @@ public partial class Form1 : Form
       0,
       int.Parse(this.NavalAvibilityTurn.Text)
     };
-    int startIndex = ((string) this.unitTypeCombo.SelectedItem).IndexOf('(') + 1;
-    int endIndex = ((string) this.unitTypeCombo.SelectedItem).IndexOf(')');
-    int int32 = int.Parse(((string) this.unitTypeCombo.SelectedItem).Substring(startIndex, endIndex - startIndex));
+    int startIndex = ((string) this.navalUnitTypeCombo.SelectedItem).IndexOf('(') + 1;
+    int endIndex = ((string) this.navalUnitTypeCombo.SelectedItem).IndexOf(')');
+    int int32 = int.Parse(((string) this.navalUnitTypeCombo.SelectedItem).Substring(startIndex, endIndex - startIndex));
     NavalUnit navalUnit = new NavalUnit()
     {
       Type = int32,
@@ -389,10 +389,12 @@ public partial class Form1 : Form
 
   /// <summary>
   /// The id is the text before the first ':'. Setting a NumericUpDown outside its Minimum or
-  /// Maximum throws.
+  /// Maximum throws. A list left with no selection changes nothing.
   /// </summary>
   private void LBComanders_SelectedIndexChanged(object sender, EventArgs e)
   {
+    if (this.LBComanders.SelectedItem == null)
+      return;
     string s = (string) this.LBComanders.SelectedItem;
     int id = int.Parse(s.Substring(0, s.IndexOf(':')));
     Commander commander = Editor.Instance.commanders.Find((Predicate<Commander>) (n => n.ID == id));

@@ -90,6 +90,14 @@ public class MapEditingTests
     Assert.Equal(2, H(1, 1).Controller);
     Ui.Click(form, "undoHexOwnFillBtn_Click");
     Assert.Equal(new byte[] { 0, 0, 0 }, new[] { H(30, 30).Controller, H(30, 30).Owner, H(30, 30).OriginalOwner });
+
+    // Owner alone is filled on a hex whose controller already is the chosen country.
+    Get<CheckBox>(form, "insertOwnerRbtn").Checked = false;
+    Ui.ClickHex(form, MouseButtons.Left, 30, 30);
+    Get<CheckBox>(form, "insertControllerRbtn").Checked = false;
+    Get<CheckBox>(form, "insertOwnerRbtn").Checked = true;
+    Ui.ClickHex(form, MouseButtons.Left, 30, 30);
+    Assert.Equal(new byte[] { 3, 3 }, new[] { H(59, 39).Controller, H(59, 39).Owner });
   }
 
   [Fact]
@@ -107,10 +115,11 @@ public class MapEditingTests
     using var form = Ui.NewScenario(5);
     Get<TextBox>(form, "cityNameEdit").Text = "Berlin";
     Get<TextBox>(form, "cityVPEdit").Text = "5";
+    Get<TextBox>(form, "cityPPEdit").Text = "";
     Ui.ClickHex(form, MouseButtons.Right, 8, 9);
     City city = Assert.Single(Editor.Instance.cities);
     Assert.Same(city, H(8, 9).City);
-    Assert.Equal(5, city.VP);
+    Assert.Equal((5, 0f), (city.VP, city.PP));
 
     Get<TextBox>(form, "cityNameEdit").Text = "";
     Ui.ClickHex(form, MouseButtons.Left, 8, 9);
@@ -154,6 +163,8 @@ public class MapEditingTests
   public void NavalUnitAndFleetAddDeleteAndFilter()
   {
     using var form = Ui.NewScenario(8);
+    Ui.Click(form, "newToolStripMenuItem_Click");
+    Assert.Equal(form.seas.Count - 1, Get<ComboBox>(form, "fleetLocationCombo").Items.Count);
     Get<TextBox>(form, "fleetNameEdit").Text = "Home";
     Ui.Click(form, "button7_Click");
     Get<TextBox>(form, "fleetNameEdit").Text = "Raiders";
@@ -168,6 +179,7 @@ public class MapEditingTests
     Ui.Click(form, "button13_Click");
     Assert.Equal(new[] { 1, 2 }, Editor.Instance.navalUnits.Select(n => n.Fleet));
     Assert.Equal(new[] { 0, 1 }, Editor.Instance.navalUnits.Select(n => n.statistic[2]));
+    Assert.Equal(new[] { 41, 41 }, Editor.Instance.navalUnits.Select(n => n.Type));
 
     var fleets = Get<ListBox>(form, "LBFleets");
     var ships = Get<ListBox>(form, "LBNavalUnits");
@@ -183,30 +195,6 @@ public class MapEditingTests
     fleets.SelectedIndex = 1;
     Ui.Click(form, "button9_Click");
     Assert.Equal("Raiders", Assert.Single(Editor.Instance.fleets).Name);
-  }
-
-  [Fact]
-  public void NavalUnitOfType6PutsItsIdIntoTheChosenReserveUnit()
-  {
-    using var form = Ui.NewScenario(6);
-    Get<ComboBox>(form, "unitTypeCombo").SelectedIndex = 6;
-    Get<ComboBox>(form, "unitOwnerCombo").SelectedIndex = 1;
-    Ui.Click(form, "button4_Click");
-    Ui.Click(form, "button4_Click");
-    Get<ComboBox>(form, "unitOwnerCombo").SelectedIndex = 2;
-    Ui.Click(form, "button4_Click");
-    Get<ComboBox>(form, "navalUnitOwnerCombo").SelectedIndex = 1;
-    Get<ComboBox>(form, "navalUnitTypeCombo").SelectedIndex = 5;
-    int listed = -1;
-    WhileModal(dialog =>
-    {
-      var units = Get<ListBox>(dialog, "LBUnits");
-      listed = units.Items.Count;
-      units.SelectedIndex = 0;
-      Click(dialog, "btnOK_Click");
-    }, () => Click(form, "button6_Click"));
-    Assert.Equal(2, listed);
-    Assert.Equal(1, Editor.Instance.units[0].statistic[7]);
   }
 
   [Fact]
@@ -235,6 +223,7 @@ public class MapEditingTests
     Get<TextBox>(form, "cityNameEdit").Text = "Hamburg";
     Ui.ClickHex(form, MouseButtons.Right, 6, 2);
     Get<TabControl>(form, "toolPanels").SelectedIndex = 12;
+    Ui.ClickHex(form, MouseButtons.Left, 70, 1);
     Ui.ClickHex(form, MouseButtons.Left, 3, 3);
     Ui.ClickHex(form, MouseButtons.Left, 6, 2);
     Assert.Equal(("Berlin", "Hamburg"), (Get<TextBox>(form, "TBCity1").Text, Get<TextBox>(form, "TBCity2").Text));
@@ -264,7 +253,11 @@ public class MapEditingTests
     Ui.Click(form, "cropToolStripMenuItem_Click");
     var crop = Application.OpenForms.OfType<CropWindow>().Single();
     Assert.Equal("(59, 39)", Ui.Get<TextBox>(crop, "tbBottomRight").Text);
-    Ui.Get<TextBox>(crop, "tbTopLeft").Text = "(19, 14)";
+    // Equal x is refused with a message, and the window stays open for a second try.
+    Ui.Get<TextBox>(crop, "tbBottomRight").Text = "(0, 9)";
+    WhileModal(box => box.DialogResult = DialogResult.OK, () => Ui.Click(crop, "btnOK_Click"));
+    Assert.Equal((60U, 40U), (editor.MapWidth, editor.MapHeight));
+    Ui.Get<TextBox>(crop, "tbTopLeft").Text = "(19,14)";
     Ui.Get<TextBox>(crop, "tbBottomRight").Text = "(10, 5)";
     Ui.Click(crop, "btnOK_Click");
     Assert.Equal((10U, 10U), (editor.MapWidth, editor.MapHeight));

@@ -29,6 +29,8 @@ public class WeatherTests
   {
     using var form = WeatherTab(0);
     SetNup(form, 5);
+    Ui.ClickHex(form, MouseButtons.Left, 70, 1);
+    Assert.Null(H(0, 0).MudProbability);
     Ui.ClickHex(form, MouseButtons.Left, 4, 3);
     foreach (Hex hex in from x in Enumerable.Range(3, 3) from y in Enumerable.Range(2, 2) select H(x, y))
     {
