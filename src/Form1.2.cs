@@ -345,6 +345,7 @@ namespace ed
                 if (!File.Exists(countriesPath))
                     throw new Exception("Could not find countries file");
 
+                navalUnitFleetCombo.Items.Clear();
                 foreach (Fleet f in Editor.Instance.fleets)
                 {
                     this.navalUnitFleetCombo.Items.Add(f.Name);
@@ -381,6 +382,7 @@ namespace ed
         private void newToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Editor.Instance.CreateNewScenario();
+            navalUnitFleetCombo.Items.Clear();
             NUDHeight.Enabled = true;
             NUDWidth.Enabled = true;
             // These are relative paths, so the files come from the current working directory.

@@ -53,6 +53,8 @@ public partial class Form1 : Form
   /// </summary>
   private void button5_Click(object sender, EventArgs e)
   {
+    if (this.LBReserved.SelectedIndex == -1)
+      return;
     long id = long.Parse(((string) this.LBReserved.SelectedItem).Substring(0, ((string) this.LBReserved.SelectedItem).IndexOf(": ")));
     Editor.Instance.RemoveUnit(((IEnumerable<Unit>) Editor.Instance.units).First<Unit>((Func<Unit, bool>) (n => n.ID == id)));
     this.loadReservedUnits();
@@ -121,13 +123,20 @@ public partial class Form1 : Form
 
   private void button8_Click(object sender, EventArgs e)
   {
+    if (this.LBNavalUnits.SelectedIndex == -1)
+      return;
     long id = long.Parse(((string) this.LBNavalUnits.SelectedItem).Substring(0, ((string) this.LBNavalUnits.SelectedItem).IndexOf(": ")));
     Editor.Instance.RemoveNavalUnit(((IEnumerable<NavalUnit>) Editor.Instance.navalUnits).First<NavalUnit>((Func<NavalUnit, bool>) (n => n.ID == id)));
     this.loadNavalUnits();
   }
 
+  /// <summary>
+  /// Nothing happens with no fleet or "Show all" chosen.
+  /// </summary>
   private void button9_Click(object sender, EventArgs e)
   {
+    if (this.LBFleets.SelectedIndex < 1)
+      return;
     long id = long.Parse(((string) this.LBFleets.SelectedItem).Substring(0, ((string) this.LBFleets.SelectedItem).IndexOf(": ")));
     Editor.Instance.RemoveFleet(((IEnumerable<Fleet>) Editor.Instance.fleets).First<Fleet>((Func<Fleet, bool>) (n => n.ID == id)));
     this.loadFleets();
@@ -276,6 +285,8 @@ public partial class Form1 : Form
   /// </summary>
   private void button15_Click(object sender, EventArgs e)
   {
+    if (this.LBCountries.SelectedIndex == -1)
+      return;
     string cName = (string) this.LBCountries.SelectedItem;
     Country country = Editor.Instance.countries.Find((Predicate<Country>) (n => n.Name == cName));
     country.Aliance = this.CBCountryAliance.SelectedIndex;
@@ -393,7 +404,7 @@ public partial class Form1 : Form
   /// </summary>
   private void LBComanders_SelectedIndexChanged(object sender, EventArgs e)
   {
-    if (this.LBComanders.SelectedItem == null)
+    if (this.LBComanders.SelectedIndex == -1)
       return;
     string s = (string) this.LBComanders.SelectedItem;
     int id = int.Parse(s.Substring(0, s.IndexOf(':')));
@@ -406,6 +417,8 @@ public partial class Form1 : Form
 
   private void button2_Click(object sender, EventArgs e)
   {
+    if (this.LBComanders.SelectedIndex == -1)
+      return;
     string s = (string) this.LBComanders.SelectedItem;
     int id = int.Parse(s.Substring(0, s.IndexOf(':')));
     // The lookup uses the id shown in the list, so it must run before ID is overwritten from the
@@ -485,6 +498,8 @@ public partial class Form1 : Form
   /// </summary>
   private void button16_Click(object sender, EventArgs e)
   {
+    if (this.LBCityGraf.SelectedIndex == -1)
+      return;
     string s = (string) this.LBCityGraf.SelectedItem;
     int x1 = int.Parse(s.Substring(1, s.IndexOf(",") - 1));
     int startIndex1 = s.IndexOf(",") + 1;

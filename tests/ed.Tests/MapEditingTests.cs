@@ -149,6 +149,7 @@ public class MapEditingTests
 
     Ui.Click(form, "button4_Click");
     var reserve = Get<ListBox>(form, "LBReserved");
+    Ui.Click(form, "button5_Click");
     Assert.Equal("2: Panzer", Assert.Single(reserve.Items));
     reserve.SelectedIndex = 0;
     Ui.Click(form, "button5_Click");
@@ -163,8 +164,6 @@ public class MapEditingTests
   public void NavalUnitAndFleetAddDeleteAndFilter()
   {
     using var form = Ui.NewScenario(8);
-    Ui.Click(form, "newToolStripMenuItem_Click");
-    Assert.Equal(form.seas.Count - 1, Get<ComboBox>(form, "fleetLocationCombo").Items.Count);
     Get<TextBox>(form, "fleetNameEdit").Text = "Home";
     Ui.Click(form, "button7_Click");
     Get<TextBox>(form, "fleetNameEdit").Text = "Raiders";
@@ -188,6 +187,9 @@ public class MapEditingTests
     Assert.Equal("2: Graf", Assert.Single(ships.Items));
     fleets.SelectedIndex = 0;
     Assert.Equal(2, ships.Items.Count);
+    // Delete with "Show all" or no naval unit chosen does nothing.
+    Ui.Click(form, "button9_Click");
+    Ui.Click(form, "button8_Click");
 
     ships.SelectedIndex = 0;
     Ui.Click(form, "button8_Click");
@@ -195,6 +197,9 @@ public class MapEditingTests
     fleets.SelectedIndex = 1;
     Ui.Click(form, "button9_Click");
     Assert.Equal("Raiders", Assert.Single(Editor.Instance.fleets).Name);
+    Ui.Click(form, "newToolStripMenuItem_Click");
+    Assert.Equal(form.seas.Count - 1, Get<ComboBox>(form, "fleetLocationCombo").Items.Count);
+    Assert.Empty(Get<ComboBox>(form, "navalUnitFleetCombo").Items);
   }
 
   [Fact]
@@ -234,6 +239,7 @@ public class MapEditingTests
     Get<RadioButton>(form, "RBLand").Checked = true;
     Assert.Empty(links.Items);
     Get<RadioButton>(form, "RBSee").Checked = true;
+    Ui.Click(form, "button16_Click");
     links.SelectedIndex = 0;
     Ui.Click(form, "button16_Click");
     Assert.Empty(links.Items);
@@ -321,6 +327,7 @@ public class MapEditingTests
     Ui.Get<ComboBox>(form, "CBComandersCountry").SelectedItem = "Germany";
     var list = Ui.Get<ListBox>(form, "LBComanders");
     Assert.Equal(new[] { "5: Rommel", "6: Guderian" }, list.Items.Cast<string>());
+    Ui.Click(form, "button2_Click");
     list.SelectedIndex = 0;
     var id = Ui.Get<TextBox>(form, "TBCommandersID");
     var skill = Ui.Get<NumericUpDown>(form, "NUDCommandersSkill");

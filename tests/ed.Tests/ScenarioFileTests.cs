@@ -40,6 +40,7 @@ public class ScenarioFileTests
       editor.edges.Add(new Edge() { From = 1, To = 2, X = 10, Y = 11 });
       editor.commanders.Add(new Commander() { ID = 5, Name = "Rommel", Country = 1, Skill = 4, Experience = 3, Status = 1 });
       editor.cityDiagrams.Add(new CityDiagram() { City1X = 3, City1Y = 4, City2X = 5, City2Y = 5, type = 1 });
+      Ui.Click(form, "button15_Click");
       Ui.Get<ListBox>(form, "LBCountries").SelectedItem = "France";
       Ui.Get<NumericUpDown>(form, "NUDMudMove").Value = 33;
       Ui.Get<NumericUpDown>(form, "NUDProgressTanks").Value = 44;
