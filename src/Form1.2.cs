@@ -403,6 +403,9 @@ namespace ed
             {
                 Point GPS = Hextor;
                 int Step = Edge;
+                // A miss, or a box corner off the map, edits nothing on any tab.
+                if (GPS.X == -1 || GPS.Y == -1)
+                    return;
                 
                 switch (toolPanels.SelectedIndex)  // handle modes here
                 {
@@ -699,8 +702,6 @@ namespace ed
                     // русский перевод (слева English()): Перемещение/распутица   Зима   Земля/вода   мелкое\глубокое   лес/город/ферма  
                     //                                       Move / mud                 Winter      Ground/water    Shallow/Deep      Forest/city/farm
                     case 7:
-                        if (GPS.X == -1 || GPS.Y == -1)
-                            break;
                         // When weather_mod is true, weather values are written into the hex. When
                         // false, the hex is only picked: it is marked active and its values are
                         // loaded into the controls.
@@ -796,7 +797,7 @@ namespace ed
                     // ресурсы
                     case 12:
 
-                        if (GPS.X != -1 && GPS.Y != -1 && Editor.Instance.Hexes[GPS.X, GPS.Y].City != null)
+                        if (Editor.Instance.Hexes[GPS.X, GPS.Y].City != null)
                         {
                             // Two clicks on city hexes pick a pair. The first city is stored in
                             // firstCity; the second fills TBCity2 and clears firstCity, so the
