@@ -62,10 +62,12 @@ public partial class Form1 : Form
 
   /// <summary>
   /// Adds a naval unit. This differs from button13_Click only in the third statistic entry, which
-  /// is 0 here and 1 there.
+  /// is 0 here and 1 there. Nothing happens with no naval type chosen.
   /// </summary>
   private void button6_Click(object sender, EventArgs e)
   {
+    if (this.navalUnitTypeCombo.SelectedIndex == -1)
+      return;
     Editor instance = Editor.Instance;
     long maxNavalId = instance.maxNavalId = instance.maxNavalId + 1L;
     int[] numArray = new int[6]
@@ -235,6 +237,8 @@ public partial class Form1 : Form
   /// </summary>
   private void button13_Click(object sender, EventArgs e)
   {
+    if (this.navalUnitTypeCombo.SelectedIndex == -1)
+      return;
     Editor instance = Editor.Instance;
     long maxNavalId = instance.maxNavalId = instance.maxNavalId + 1L;
     int[] numArray = new int[6]
@@ -466,13 +470,15 @@ public partial class Form1 : Form
 
   /// <summary>
   /// Adds a link in both directions, the second with its ends swapped. Cities are matched by exact
-  /// name, and a name with no match throws.
+  /// name, and a name with no match adds nothing.
   /// </summary>
   private void button3_Click(object sender, EventArgs e)
   {
     CityDiagram cityDiagram = new CityDiagram();
     City city1 = Editor.Instance.cities.Find((Predicate<City>) (n => n.Name == this.TBCity1.Text));
     City city2 = Editor.Instance.cities.Find((Predicate<City>) (n => n.Name == this.TBCity2.Text));
+    if (city1 == null || city2 == null)
+      return;
     cityDiagram.City1X = city1.X;
     cityDiagram.City1Y = city1.Y;
     cityDiagram.City2X = city2.X;

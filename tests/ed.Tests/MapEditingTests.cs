@@ -168,6 +168,10 @@ public class MapEditingTests
     Ui.Click(form, "button7_Click");
     Get<TextBox>(form, "fleetNameEdit").Text = "Raiders";
     Ui.Click(form, "button7_Click");
+    // Add with no naval type chosen does nothing.
+    Ui.Click(form, "button6_Click");
+    Ui.Click(form, "button13_Click");
+    Assert.Empty(Editor.Instance.navalUnits);
     Get<ComboBox>(form, "navalUnitTypeCombo").SelectedIndex = 1;
     Assert.Equal("16", Get<TextBox>(form, "NavalHitPoints").Text);
     Get<TextBox>(form, "navalUnitNameEdit").Text = "Hood";
@@ -228,6 +232,9 @@ public class MapEditingTests
     Get<TextBox>(form, "cityNameEdit").Text = "Hamburg";
     Ui.ClickHex(form, MouseButtons.Right, 6, 2);
     Get<TabControl>(form, "toolPanels").SelectedIndex = 12;
+    // Add before two cities are named does nothing.
+    Ui.Click(form, "button3_Click");
+    Assert.Empty(Editor.Instance.cityDiagrams);
     Ui.ClickHex(form, MouseButtons.Left, 70, 1);
     Ui.ClickHex(form, MouseButtons.Left, 3, 3);
     Ui.ClickHex(form, MouseButtons.Left, 6, 2);
