@@ -257,6 +257,8 @@ namespace ed
                     yMin = end_hex.Y;
                     yMax = start_hex.Y;
                 }
+                // A box with a corner off the map edits nothing.
+                if (start_hex.X != -1 && start_hex.Y != -1 && end_hex.X != -1 && end_hex.Y != -1)
                 for (int i = xMin; i <= xMax; i++)
                     for (int j = yMin; j <= yMax; j++)
                     {
@@ -403,7 +405,7 @@ namespace ed
             {
                 Point GPS = Hextor;
                 int Step = Edge;
-                // A miss, or a box corner off the map, edits nothing on any tab.
+                // A click off the map edits nothing on any tab.
                 if (GPS.X == -1 || GPS.Y == -1)
                     return;
                 

@@ -25,6 +25,9 @@ public class MapEditingTests
     Ui.Press(form, MouseButtons.Left, Ui.Pixel(12, 8), Ui.Pixel(10, 6));
     Assert.All(from x in Enumerable.Range(10, 3) from y in Enumerable.Range(6, 3) select H(x, y).Type, t => Assert.Equal(2, t));
     Assert.Equal(0, H(13, 8).Type);
+    // A box with a corner off the map edits nothing.
+    Ui.Press(form, MouseButtons.Left, Ui.Pixel(0, 0, -30, -30), Ui.Pixel(1, 1));
+    Assert.Equal(0, H(1, 1).Type);
     Get<RadioButton>(form, "RBNormal").Checked = true;
 
     // A ring of forest round (20, 20) stops the fill of mountains at the ring.
