@@ -167,13 +167,11 @@ public class Renderer
     return best;
   }
 
-  private static bool OnMap(Point hex) => hex.X >= 0 && hex.Y >= 0 && hex.X < Editor.Instance.MapWidth && hex.Y < Editor.Instance.MapHeight;
-
   /// <summary>The hex under a panel pixel, or (-1, -1) off the map.</summary>
   public Point HexHitTest(Point point)
   {
     Point hex = NearestHex(ToWorld(point));
-    return OnMap(hex) ? hex : new Point(-1, -1);
+    return Editor.Instance.OnMap(hex.X, hex.Y) ? hex : new Point(-1, -1);
   }
 
   /// <summary>The hex under a panel pixel, as HexHitTest, and the number of the edge nearest it.</summary>
@@ -184,7 +182,7 @@ public class Renderer
     PointF centre = HexCentre(nearest.X, nearest.Y);
     double angle = Math.Atan2(world.X - centre.X, world.Y - centre.Y) * 180.0 / Math.PI;
     edge = (int) Math.Round((angle + 360.0) / 60.0) % 6;
-    hex = OnMap(nearest) ? nearest : new Point(-1, -1);
+    hex = Editor.Instance.OnMap(nearest.X, nearest.Y) ? nearest : new Point(-1, -1);
   }
 
   /// <summary>Corner i of a hex in screen pixels; edge e runs from corner e to corner e + 1.</summary>
