@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 #nullable disable
@@ -19,29 +16,27 @@ public partial class Form1 : Form
   /// </summary>
   private void button4_Click(object sender, EventArgs e)
   {
-    long maxLandId;
+    long uniqueID;
     if (this.unitTypeCombo.SelectedIndex + 1 < 8)
     {
-      Editor instance = Editor.Instance;
-      maxLandId = instance.maxLandId = instance.maxLandId + 1L;
+      uniqueID = ++Editor.Instance.maxLandId;
     }
     else
     {
-      Editor instance = Editor.Instance;
-      maxLandId = instance.maxAirId = instance.maxAirId + 1L;
+      uniqueID = ++Editor.Instance.maxAirId;
     }
     // The type number is the text between the first '(' and the first ')' of the combo entry, so
     // "Name (5)" gives 5. An entry without parentheses or with a non-numeric part throws.
-    string s = ((string) this.unitTypeCombo.SelectedItem).Substring(((string) this.unitTypeCombo.SelectedItem).IndexOf('(') + 1, ((string) this.unitTypeCombo.SelectedItem).IndexOf(')') - (((string) this.unitTypeCombo.SelectedItem).IndexOf('(') + 1));
+    string type = ((string) this.unitTypeCombo.SelectedItem).Substring(((string) this.unitTypeCombo.SelectedItem).IndexOf('(') + 1, ((string) this.unitTypeCombo.SelectedItem).IndexOf(')') - (((string) this.unitTypeCombo.SelectedItem).IndexOf('(') + 1));
     Unit unit = new Unit()
     {
-      Type = int.Parse(s),
+      Type = int.Parse(type),
       Name = this.unitNameEdit.Text,
       Level = this.unitLevelCombo.SelectedIndex + 1,
       Owner = (byte) this.unitOwnerCombo.SelectedIndex,
       X = -1,
       Y = -1,
-      ID = maxLandId
+      ID = uniqueID
     };
     Editor.Instance.AddUnit(unit);
     this.loadReservedUnits();
@@ -56,7 +51,7 @@ public partial class Form1 : Form
     if (this.LBReserved.SelectedIndex == -1)
       return;
     long id = long.Parse(((string) this.LBReserved.SelectedItem).Substring(0, ((string) this.LBReserved.SelectedItem).IndexOf(": ")));
-    Editor.Instance.RemoveUnit(((IEnumerable<Unit>) Editor.Instance.units).First<Unit>((Func<Unit, bool>) (n => n.ID == id)));
+    Editor.Instance.RemoveUnit(Editor.Instance.units.First(n => n.ID == id));
     this.loadReservedUnits();
   }
 
@@ -68,9 +63,8 @@ public partial class Form1 : Form
   {
     if (this.navalUnitTypeCombo.SelectedIndex == -1)
       return;
-    Editor instance = Editor.Instance;
-    long maxNavalId = instance.maxNavalId = instance.maxNavalId + 1L;
-    int[] numArray = new int[6]
+    long maxNavalId = ++Editor.Instance.maxNavalId;
+    int[] statistic = new int[6]
     {
       int.Parse(this.NavalHitPoints.Text),
       int.Parse(this.NavalMaxHitPoints.Text),
@@ -79,14 +73,14 @@ public partial class Form1 : Form
       0,
       int.Parse(this.NavalAvibilityTurn.Text)
     };
-    string s = ((string) this.navalUnitTypeCombo.SelectedItem).Substring(((string) this.navalUnitTypeCombo.SelectedItem).IndexOf('(') + 1, ((string) this.navalUnitTypeCombo.SelectedItem).IndexOf(')') - (((string) this.navalUnitTypeCombo.SelectedItem).IndexOf('(') + 1));
+    string type = ((string) this.navalUnitTypeCombo.SelectedItem).Substring(((string) this.navalUnitTypeCombo.SelectedItem).IndexOf('(') + 1, ((string) this.navalUnitTypeCombo.SelectedItem).IndexOf(')') - (((string) this.navalUnitTypeCombo.SelectedItem).IndexOf('(') + 1));
     NavalUnit navalUnit = new NavalUnit()
     {
-      Type = int.Parse(s),
+      Type = int.Parse(type),
       Name = this.navalUnitNameEdit.Text,
       Owner = (byte) this.navalUnitOwnerCombo.SelectedIndex,
       Fleet = this.navalUnitFleetCombo.SelectedIndex + 1,
-      statistic = numArray,
+      statistic = statistic,
       ID = maxNavalId
     };
     Editor.Instance.AddNavalUnit(navalUnit);
@@ -106,8 +100,7 @@ public partial class Form1 : Form
   /// </summary>
   private void button7_Click(object sender, EventArgs e)
   {
-    Editor instance = Editor.Instance;
-    long maxFleetId = instance.maxFleetId = instance.maxFleetId + 1L;
+    long maxFleetId = ++Editor.Instance.maxFleetId;
     Fleet fleet = new Fleet()
     {
       Formation = this.fleetFormationCombo.SelectedIndex,
@@ -119,7 +112,7 @@ public partial class Form1 : Form
     Editor.Instance.AddFleet(fleet);
     // The name is also added to the naval unit fleet combo, so the new fleet can be chosen without
     // reloading the form.
-    this.navalUnitFleetCombo.Items.Add((object) fleet.Name);
+    this.navalUnitFleetCombo.Items.Add(fleet.Name);
     this.loadFleets();
   }
 
@@ -128,7 +121,7 @@ public partial class Form1 : Form
     if (this.LBNavalUnits.SelectedIndex == -1)
       return;
     long id = long.Parse(((string) this.LBNavalUnits.SelectedItem).Substring(0, ((string) this.LBNavalUnits.SelectedItem).IndexOf(": ")));
-    Editor.Instance.RemoveNavalUnit(((IEnumerable<NavalUnit>) Editor.Instance.navalUnits).First<NavalUnit>((Func<NavalUnit, bool>) (n => n.ID == id)));
+    Editor.Instance.RemoveNavalUnit(Editor.Instance.navalUnits.First(n => n.ID == id));
     this.loadNavalUnits();
   }
 
@@ -140,7 +133,7 @@ public partial class Form1 : Form
     if (this.LBFleets.SelectedIndex < 1)
       return;
     long id = long.Parse(((string) this.LBFleets.SelectedItem).Substring(0, ((string) this.LBFleets.SelectedItem).IndexOf(": ")));
-    Editor.Instance.RemoveFleet(((IEnumerable<Fleet>) Editor.Instance.fleets).First<Fleet>((Func<Fleet, bool>) (n => n.ID == id)));
+    Editor.Instance.RemoveFleet(Editor.Instance.fleets.First(n => n.ID == id));
     this.loadFleets();
   }
 
@@ -156,12 +149,12 @@ public partial class Form1 : Form
     }
     else
     {
-      long num = long.Parse(((string) this.LBFleets.SelectedItem).Substring(0, ((string) this.LBFleets.SelectedItem).IndexOf(": ")));
+      long fleet = long.Parse(((string) this.LBFleets.SelectedItem).Substring(0, ((string) this.LBFleets.SelectedItem).IndexOf(": ")));
       this.LBNavalUnits.Items.Clear();
       foreach (NavalUnit navalUnit in Editor.Instance.navalUnits)
       {
-        if (navalUnit.Fleet == num)
-          this.LBNavalUnits.Items.Add((object) (navalUnit.ID.ToString() + ": " + navalUnit.Name));
+        if (navalUnit.Fleet == fleet)
+          this.LBNavalUnits.Items.Add(navalUnit.ID + ": " + navalUnit.Name);
       }
     }
   }
@@ -179,9 +172,9 @@ public partial class Form1 : Form
     }
     // The match compares references, so it finds a sea only when the list item is the very string
     // held in its name. First throws when no sea matches.
-    int id1 = ((IEnumerable<Form1.Sea>) this.seas).First<Form1.Sea>((Func<Form1.Sea, bool>) (n => (object) n.name == this.LBNodesA.SelectedItem)).id;
-    int id2 = ((IEnumerable<Form1.Sea>) this.seas).First<Form1.Sea>((Func<Form1.Sea, bool>) (n => (object) n.name == this.LBNodesB.SelectedItem)).id;
-    if (Editor.Instance.edges.Find((Predicate<Edge>) (n => n.From == id1 && n.To == id2)) != null)
+    int id1 = this.seas.First(n => (object) n.name == this.LBNodesA.SelectedItem).id;
+    int id2 = this.seas.First(n => (object) n.name == this.LBNodesB.SelectedItem).id;
+    if (Editor.Instance.edges.Find(n => n.From == id1 && n.To == id2) != null)
     {
       MessageBox.Show("This edge have already exist");
     }
@@ -215,7 +208,7 @@ public partial class Form1 : Form
       return;
     int fromID = int.Parse(((string) this.LBEdges.SelectedItem).Substring(0, ((string) this.LBEdges.SelectedItem).IndexOf(" =>")));
     int toID = int.Parse(((string) this.LBEdges.SelectedItem).Substring(((string) this.LBEdges.SelectedItem).IndexOf(" =>") + 3));
-    Editor.Instance.RemoveEdge(((IEnumerable<Edge>) Editor.Instance.edges).First<Edge>((Func<Edge, bool>) (n => n.From == fromID && n.To == toID)));
+    Editor.Instance.RemoveEdge(Editor.Instance.edges.First(n => n.From == fromID && n.To == toID));
     this.loadEdges();
   }
 
@@ -239,9 +232,8 @@ public partial class Form1 : Form
   {
     if (this.navalUnitTypeCombo.SelectedIndex == -1)
       return;
-    Editor instance = Editor.Instance;
-    long maxNavalId = instance.maxNavalId = instance.maxNavalId + 1L;
-    int[] numArray = new int[6]
+    long maxNavalId = ++Editor.Instance.maxNavalId;
+    int[] statistic = new int[6]
     {
       int.Parse(this.NavalHitPoints.Text),
       int.Parse(this.NavalMaxHitPoints.Text),
@@ -252,14 +244,13 @@ public partial class Form1 : Form
     };
     int startIndex = ((string) this.navalUnitTypeCombo.SelectedItem).IndexOf('(') + 1;
     int endIndex = ((string) this.navalUnitTypeCombo.SelectedItem).IndexOf(')');
-    int int32 = int.Parse(((string) this.navalUnitTypeCombo.SelectedItem).Substring(startIndex, endIndex - startIndex));
     NavalUnit navalUnit = new NavalUnit()
     {
-      Type = int32,
+      Type = int.Parse(((string) this.navalUnitTypeCombo.SelectedItem).Substring(startIndex, endIndex - startIndex)),
       Name = this.navalUnitNameEdit.Text,
       Owner = (byte) this.navalUnitOwnerCombo.SelectedIndex,
       Fleet = this.navalUnitFleetCombo.SelectedIndex + 1,
-      statistic = numArray,
+      statistic = statistic,
       ID = maxNavalId
     };
     Editor.Instance.AddNavalUnit(navalUnit);
@@ -280,7 +271,7 @@ public partial class Form1 : Form
   private void LBCountries_SelectedIndexChanged(object sender, EventArgs e)
   {
     string countryName = (string) this.LBCountries.SelectedItem;
-    this.SetCountry(Editor.Instance.countries.Find((Predicate<Country>) (n => n.Name == countryName)));
+    this.SetCountry(Editor.Instance.countries.Find(n => n.Name == countryName));
   }
 
   /// <summary>
@@ -291,8 +282,8 @@ public partial class Form1 : Form
   {
     if (this.LBCountries.SelectedIndex == -1)
       return;
-    string cName = (string) this.LBCountries.SelectedItem;
-    Country country = Editor.Instance.countries.Find((Predicate<Country>) (n => n.Name == cName));
+    string countryName = (string) this.LBCountries.SelectedItem;
+    Country country = Editor.Instance.countries.Find(n => n.Name == countryName);
     country.Aliance = this.CBCountryAliance.SelectedIndex;
     country.Orientation = this.CBCountryOrientation.SelectedIndex;
     country.ZoneOfInfluence = this.CBCountryInfluenceZone.SelectedIndex;
@@ -378,7 +369,7 @@ public partial class Form1 : Form
   {
     string name = (string) this.CBComandersCountry.SelectedItem;
     // .Id throws when no country has the selected name.
-    this.ReloadCommanders(Editor.Instance.countries.Find((Predicate<Country>) (n => n.Name == name)).Id);
+    this.ReloadCommanders(Editor.Instance.countries.Find(n => n.Name == name).Id);
   }
 
   /// <summary>
@@ -390,7 +381,7 @@ public partial class Form1 : Form
     foreach (Commander commander in Editor.Instance.commanders)
     {
       if (commander.Country == country)
-        this.LBComanders.Items.Add((object) (commander.ID.ToString() + ": " + commander.Name));
+        this.LBComanders.Items.Add(commander.ID + ": " + commander.Name);
     }
   }
 
@@ -412,10 +403,10 @@ public partial class Form1 : Form
       return;
     string s = (string) this.LBComanders.SelectedItem;
     int id = int.Parse(s.Substring(0, s.IndexOf(':')));
-    Commander commander = Editor.Instance.commanders.Find((Predicate<Commander>) (n => n.ID == id));
+    Commander commander = Editor.Instance.commanders.Find(n => n.ID == id);
     this.TBCommandersID.Text = commander.ID.ToString();
-    this.NUDCommandersExp.Value = (Decimal) commander.Experience;
-    this.NUDCommandersSkill.Value = (Decimal) commander.Skill;
+    this.NUDCommandersExp.Value = commander.Experience;
+    this.NUDCommandersSkill.Value = commander.Skill;
     this.CBCommandersStatus.SelectedIndex = commander.Status;
   }
 
@@ -427,7 +418,7 @@ public partial class Form1 : Form
     int id = int.Parse(s.Substring(0, s.IndexOf(':')));
     // The lookup uses the id shown in the list, so it must run before ID is overwritten from the
     // text box.
-    Commander commander = Editor.Instance.commanders.Find((Predicate<Commander>) (n => n.ID == id));
+    Commander commander = Editor.Instance.commanders.Find(n => n.ID == id);
     commander.ID = int.Parse(this.TBCommandersID.Text);
     commander.Experience = (int) this.NUDCommandersExp.Value;
     commander.Skill = (int) this.NUDCommandersSkill.Value;
@@ -450,8 +441,8 @@ public partial class Form1 : Form
       {
         if (cityDiagram.type == 0)
         {
-          string str = "(" + cityDiagram.City1X.ToString() + "," + cityDiagram.City1Y.ToString() + ") " + Editor.Instance.cities.Find((Predicate<City>) (n => n.X == cityDiagram.City1X && n.Y == cityDiagram.City1Y)).Name + ">" + "(" + cityDiagram.City2X.ToString() + "," + cityDiagram.City2Y.ToString() + ") " + Editor.Instance.cities.Find((Predicate<City>) (n => n.X == cityDiagram.City2X && n.Y == cityDiagram.City2Y)).Name;
-          this.LBCityGraf.Items.Add((object) str);
+          string str = "(" + cityDiagram.City1X + "," + cityDiagram.City1Y + ") " + Editor.Instance.cities.Find(n => n.X == cityDiagram.City1X && n.Y == cityDiagram.City1Y).Name + ">" + "(" + cityDiagram.City2X + "," + cityDiagram.City2Y + ") " + Editor.Instance.cities.Find(n => n.X == cityDiagram.City2X && n.Y == cityDiagram.City2Y).Name;
+          this.LBCityGraf.Items.Add(str);
         }
       }
     }
@@ -461,8 +452,8 @@ public partial class Form1 : Form
       {
         if (cityDiagram.type == 1)
         {
-          string str = "(" + cityDiagram.City1X.ToString() + "," + cityDiagram.City1Y.ToString() + ") " + Editor.Instance.cities.Find((Predicate<City>) (n => n.X == cityDiagram.City1X && n.Y == cityDiagram.City1Y)).Name + ">" + "(" + cityDiagram.City2X.ToString() + "," + cityDiagram.City2Y.ToString() + ") " + Editor.Instance.cities.Find((Predicate<City>) (n => n.X == cityDiagram.City2X && n.Y == cityDiagram.City2Y)).Name;
-          this.LBCityGraf.Items.Add((object) str);
+          string str = "(" + cityDiagram.City1X + "," + cityDiagram.City1Y + ") " + Editor.Instance.cities.Find(n => n.X == cityDiagram.City1X && n.Y == cityDiagram.City1Y).Name + ">" + "(" + cityDiagram.City2X + "," + cityDiagram.City2Y + ") " + Editor.Instance.cities.Find(n => n.X == cityDiagram.City2X && n.Y == cityDiagram.City2Y).Name;
+          this.LBCityGraf.Items.Add(str);
         }
       }
     }
@@ -475,8 +466,8 @@ public partial class Form1 : Form
   private void button3_Click(object sender, EventArgs e)
   {
     CityDiagram cityDiagram = new CityDiagram();
-    City city1 = Editor.Instance.cities.Find((Predicate<City>) (n => n.Name == this.TBCity1.Text));
-    City city2 = Editor.Instance.cities.Find((Predicate<City>) (n => n.Name == this.TBCity2.Text));
+    City city1 = Editor.Instance.cities.Find(n => n.Name == this.TBCity1.Text);
+    City city2 = Editor.Instance.cities.Find(n => n.Name == this.TBCity2.Text);
     if (city1 == null || city2 == null)
       return;
     cityDiagram.City1X = city1.X;
@@ -517,10 +508,10 @@ public partial class Form1 : Form
     int startIndex3 = s.LastIndexOf(",") + 1;
     int length3 = s.LastIndexOf(")") - startIndex3;
     int y2 = int.Parse(s.Substring(startIndex3, length3));
-    City Ccity1 = Editor.Instance.cities.Find((Predicate<City>) (n => n.X == x1 && n.Y == y1));
-    City Ccity2 = Editor.Instance.cities.Find((Predicate<City>) (n => n.X == x2 && n.Y == y2));
-    CityDiagram cityDiagram1 = Editor.Instance.cityDiagrams.Find((Predicate<CityDiagram>) (n => n.City1X == Ccity1.X && n.City1Y == Ccity1.Y && n.City2X == Ccity2.X && n.City2Y == Ccity2.Y));
-    CityDiagram cityDiagram2 = Editor.Instance.cityDiagrams.Find((Predicate<CityDiagram>) (n => n.City1X == Ccity2.X && n.City1Y == Ccity2.Y && n.City2X == Ccity1.X && n.City2Y == Ccity1.Y));
+    City city1 = Editor.Instance.cities.Find(n => n.X == x1 && n.Y == y1);
+    City city2 = Editor.Instance.cities.Find(n => n.X == x2 && n.Y == y2);
+    CityDiagram cityDiagram1 = Editor.Instance.cityDiagrams.Find(n => n.City1X == city1.X && n.City1Y == city1.Y && n.City2X == city2.X && n.City2Y == city2.Y);
+    CityDiagram cityDiagram2 = Editor.Instance.cityDiagrams.Find(n => n.City1X == city2.X && n.City1Y == city2.Y && n.City2X == city1.X && n.City2Y == city1.Y);
     // Both directions are removed. List.Remove returns false and changes nothing when given null.
     Editor.Instance.cityDiagrams.Remove(cityDiagram1);
     Editor.Instance.cityDiagrams.Remove(cityDiagram2);
