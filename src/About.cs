@@ -52,8 +52,8 @@ public class About : Form
     this.AutoScaleDimensions = new SizeF(6f, 13f);
     this.AutoScaleMode = AutoScaleMode.Font;
     this.ClientSize = new Size(284, 90);
-    this.Controls.Add((Control) this.btnOK);
-    this.Controls.Add((Control) this.label1);
+    this.Controls.Add(this.btnOK);
+    this.Controls.Add(this.label1);
     this.FormBorderStyle = FormBorderStyle.FixedDialog;
     this.Name = nameof (About);
     this.Text = nameof (About);

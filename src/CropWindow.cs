@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 #nullable disable
@@ -26,7 +25,7 @@ public class CropWindow : Form
   /// With the default top left of (0, 0), this bottom right makes the rectangle cover the whole
   /// map.
   /// </summary>
-  private void CropWindow_Shown(object sender, EventArgs e) => this.tbBottomRight.Text = string.Format("({0}, {1})", (object) (Editor.Instance.MapWidth - 1U), (object) (Editor.Instance.MapHeight - 1U));
+  private void CropWindow_Shown(object sender, EventArgs e) => this.tbBottomRight.Text = string.Format("({0}, {1})", Editor.Instance.MapWidth - 1U, Editor.Instance.MapHeight - 1U);
 
   private void swap<T>(ref T lhs, ref T rhs)
   {
@@ -44,29 +43,27 @@ public class CropWindow : Form
   {
     try
     {
-      string str1 = this.tbTopLeft.Text.Trim();
-      string str2 = str1.Remove(0, 1);
-      string str3 = str2.Remove(str2.Length - 1);
-      uint result1 = uint.Parse(str3.Substring(0, str3.IndexOf(',')));
-      uint result2 = uint.Parse(str3.Substring(str3.IndexOf(',') + 1));
-      string str4 = this.tbBottomRight.Text.Trim();
-      string str5 = str4.Remove(0, 1);
-      string str6 = str5.Remove(str5.Length - 1);
-      uint result3 = uint.Parse(str6.Substring(0, str6.IndexOf(',')));
-      uint result4 = uint.Parse(str6.Substring(str6.IndexOf(',') + 1));
+      string topLeft = this.tbTopLeft.Text.Trim().Remove(0, 1);
+      topLeft = topLeft.Remove(topLeft.Length - 1);
+      uint left = uint.Parse(topLeft.Substring(0, topLeft.IndexOf(',')));
+      uint top = uint.Parse(topLeft.Substring(topLeft.IndexOf(',') + 1));
+      string bottomRight = this.tbBottomRight.Text.Trim().Remove(0, 1);
+      bottomRight = bottomRight.Remove(bottomRight.Length - 1);
+      uint right = uint.Parse(bottomRight.Substring(0, bottomRight.IndexOf(',')));
+      uint bottom = uint.Parse(bottomRight.Substring(bottomRight.IndexOf(',') + 1));
       // Bounds are checked before the swap, so the corners may be given in either order.
-      if ((long) result1 >= (long) Editor.Instance.MapWidth || (long) result3 >= (long) Editor.Instance.MapWidth)
+      if (left >= Editor.Instance.MapWidth || right >= Editor.Instance.MapWidth)
         throw new ArgumentException("invalid x");
-      if ((long) result2 >= (long) Editor.Instance.MapHeight || (long) result4 >= (long) Editor.Instance.MapHeight)
+      if (top >= Editor.Instance.MapHeight || bottom >= Editor.Instance.MapHeight)
         throw new ArgumentException("invalid y");
-      if (result1 > result3)
-        this.swap<uint>(ref result1, ref result3);
-      if (result2 > result4)
-        this.swap<uint>(ref result2, ref result4);
+      if (left > right)
+        this.swap(ref left, ref right);
+      if (top > bottom)
+        this.swap(ref top, ref bottom);
       // Equal x or equal y is refused, so a crop is always at least two cells wide and high.
-      if (result1 == result3 || result2 == result4)
+      if (left == right || top == bottom)
         throw new ArgumentException("equal x or y");
-      Editor.Instance.CropMap(result1, result3, result2, result4);
+      Editor.Instance.CropMap(left, right, top, bottom);
       this.Close();
     }
     catch (Exception ex) when (ex is ArgumentException || ex is FormatException || ex is OverflowException)
@@ -132,12 +129,12 @@ public class CropWindow : Form
     this.AutoScaleDimensions = new SizeF(6f, 13f);
     this.AutoScaleMode = AutoScaleMode.Font;
     this.ClientSize = new Size(335, 80);
-    this.Controls.Add((Control) this.btnCancel);
-    this.Controls.Add((Control) this.btnOK);
-    this.Controls.Add((Control) this.tbBottomRight);
-    this.Controls.Add((Control) this.tbTopLeft);
-    this.Controls.Add((Control) this.label2);
-    this.Controls.Add((Control) this.label1);
+    this.Controls.Add(this.btnCancel);
+    this.Controls.Add(this.btnOK);
+    this.Controls.Add(this.tbBottomRight);
+    this.Controls.Add(this.tbTopLeft);
+    this.Controls.Add(this.label2);
+    this.Controls.Add(this.label1);
     this.FormBorderStyle = FormBorderStyle.FixedDialog;
     this.Name = nameof (CropWindow);
     this.Text = nameof (CropWindow);

@@ -25,8 +25,8 @@ public class MapSettings : Form
   {
     if (!this.Visible)
       return;
-    this.NUDMapWidth.Value = (decimal) Math.Max(1U, Editor.Instance.MapWidth);
-    this.NUDMapHeight.Value = (decimal) Math.Max(1U, Editor.Instance.MapHeight);
+    this.NUDMapWidth.Value = Math.Max(1U, Editor.Instance.MapWidth);
+    this.NUDMapHeight.Value = Math.Max(1U, Editor.Instance.MapHeight);
   }
 
   private void btnOK_Click(object sender, EventArgs e)
@@ -94,11 +94,11 @@ public class MapSettings : Form
     this.AutoScaleDimensions = new SizeF(6f, 13f);
     this.AutoScaleMode = AutoScaleMode.Font;
     this.ClientSize = new Size(257, 75);
-    this.Controls.Add((Control) this.btnOK);
-    this.Controls.Add((Control) this.NUDMapHeight);
-    this.Controls.Add((Control) this.NUDMapWidth);
-    this.Controls.Add((Control) this.label2);
-    this.Controls.Add((Control) this.label1);
+    this.Controls.Add(this.btnOK);
+    this.Controls.Add(this.NUDMapHeight);
+    this.Controls.Add(this.NUDMapWidth);
+    this.Controls.Add(this.label2);
+    this.Controls.Add(this.label1);
     this.FormBorderStyle = FormBorderStyle.FixedDialog;
     this.Name = nameof (MapSettings);
     this.Text = "Map settings";

@@ -25,7 +25,7 @@ public class SelectUnit : Form
     foreach (Unit unit in Editor.Instance.units)
     {
       if (unit.Owner == owner && unit.X == -1)
-        this.LBUnits.Items.Add((object) (unit.ID.ToString() + ": " + unit.Name));
+        this.LBUnits.Items.Add(unit.ID + ": " + unit.Name);
     }
   }
 
@@ -35,7 +35,7 @@ public class SelectUnit : Form
       return;
     string s = (string) this.LBUnits.SelectedItem;
     long id = long.Parse(s.Substring(0, s.IndexOf(':')));
-    Editor.Instance.units.Find((Predicate<Unit>) (n => n.ID == id)).statistic[7] = (int) this.navalUnitId;
+    Editor.Instance.units.Find(n => n.ID == id).statistic[7] = (int) this.navalUnitId;
     this.Close();
   }
 
@@ -76,9 +76,9 @@ public class SelectUnit : Form
     this.AutoScaleDimensions = new SizeF(6f, 13f);
     this.AutoScaleMode = AutoScaleMode.Font;
     this.ClientSize = new Size(315, 184);
-    this.Controls.Add((Control) this.btnCancel);
-    this.Controls.Add((Control) this.btnOK);
-    this.Controls.Add((Control) this.LBUnits);
+    this.Controls.Add(this.btnCancel);
+    this.Controls.Add(this.btnOK);
+    this.Controls.Add(this.LBUnits);
     this.FormBorderStyle = FormBorderStyle.FixedDialog;
     this.Name = nameof (SelectUnit);
     this.Text = "Select unit";
