@@ -25,11 +25,6 @@ namespace ed
         /// </summary>
         int[] interpol_parametrs = new int[12];
         bool weather_mod = true;
-        // The weather arrays hold 12 values: 0-9, countriesIdx and commanderIdx. In countries.csv
-        // column countriesIdx is the alliance entry and commanderIdx the political strength.
-        const int countriesIdx = 10;
-        const int commanderIdx = 11;
-        const int cityDiagramIdx = 12;
         About aboutWindow;
         MapSettings mapSettingsWindow;
         bool select_box, mouseDown, panning;
@@ -139,13 +134,13 @@ namespace ed
         private void renderPanel_MouseDown(object sender, MouseEventArgs e)
         {
             int edge;
-            Point Hextor;
+            Point hex;
             if (!select_box)
             {//обработка на всего 1 гекс 
                 if (toolPanels.SelectedIndex != 7)
                 {
-                    Renderer.Instance.HexEdgeHitTest(e.Location, out Hextor, out edge);
-                    doMouseClickOnMouseDown(e, Hextor, edge);
+                    Renderer.Instance.HexEdgeHitTest(e.Location, out hex, out edge);
+                    doMouseClickOnMouseDown(e, hex, edge);
                 }
                 else
                 {
@@ -171,37 +166,37 @@ namespace ed
                         for (int j = 0; j < Editor.Instance.MapHeight; j++)
                             Editor.Instance.Hexes[i, j].acitve = false;
                     //locating center in interpolation
-                    Renderer.Instance.HexEdgeHitTest(e.Location, out Hextor, out edge);
+                    Renderer.Instance.HexEdgeHitTest(e.Location, out hex, out edge);
                     // A click off the map hits no group.
-                    if (Hextor.X == -1 || Hextor.Y == -1)
+                    if (hex.X == -1 || hex.Y == -1)
                         return;
                     // Integer division turns the hit hex into a group index. With a group width of
                     // 4, X = 10 gives group 2, and the multiply below turns it back into the
                     // group's first column, 8, so columns 8 to 11 are visited.
-                    Hextor.X = Hextor.X / (int)NUDWidth.Value;
-                    Hextor.Y = Hextor.Y / (int)NUDHeight.Value;
+                    hex.X = hex.X / (int)NUDWidth.Value;
+                    hex.Y = hex.Y / (int)NUDHeight.Value;
 
                     // Last holds the four most recent group centres, oldest first. The shift drops
                     // Last[0], and the new centre goes into Last[3].
                     for (int k = 0; k < 3; k++)
                         Last[k] = Last[k + 1];
-                    Last[3] = Hextor;//файлом записуем гекса , который центр
+                    Last[3] = hex;//файлом записуем гекса , который центр
 
                     //обработка всей группы
-                    Hextor.X = Hextor.X * (int)NUDWidth.Value;
-                    Hextor.Y = Hextor.Y * (int)NUDHeight.Value;
+                    hex.X = hex.X * (int)NUDWidth.Value;
+                    hex.Y = hex.Y * (int)NUDHeight.Value;
                     // Every hex in the group gets the same click, with the edge found for the hit
                     // hex.
                     for (int i = 0; i < (int)NUDWidth.Value; i++)
                     {
                         for (int j = 0; j < (int)NUDHeight.Value; j++)
                         {
-                            doMouseClickOnMouseDown(e, Hextor, edge);
-                            Hextor.Y++;
+                            doMouseClickOnMouseDown(e, hex, edge);
+                            hex.Y++;
                         }                       
                         // Rewinds Y to the group's top row before moving on to the next column.
-                        Hextor.Y = Hextor.Y - (int)NUDHeight.Value;
-                        Hextor.X++;
+                        hex.Y = hex.Y - (int)NUDHeight.Value;
+                        hex.X++;
                     }
 
                 }
@@ -394,19 +389,17 @@ namespace ed
         }
 
         /// <summary>
-        /// Applies one click to one hex. Hextor is (-1, -1) when the hit test misses. Edge is the
-        /// hit edge, or -1 from box selection. The left button edits according to the selected tab;
+        /// Applies one click to one hex, which is (-1, -1) when the hit test misses. The edge is
+        /// the hit edge, or -1 from box selection. The left button edits according to the selected tab;
         /// the right button adds or updates cities and units.
         /// </summary>
-        private void doMouseClickOnMouseDown(MouseEventArgs e, Point Hextor, int Edge)
+        private void doMouseClickOnMouseDown(MouseEventArgs e, Point hex, int edge)
         {
             
             if (e.Button == MouseButtons.Left)
             {
-                Point GPS = Hextor;
-                int Step = Edge;
                 // A click off the map edits nothing on any tab.
-                if (GPS.X == -1 || GPS.Y == -1)
+                if (hex.X == -1 || hex.Y == -1)
                     return;
                 
                 switch (toolPanels.SelectedIndex)  // handle modes here
@@ -429,22 +422,22 @@ namespace ed
                     // ground tab selected
                     case 0:
                         // fill terrain type in selected hex
-                        if (GPS.X != -1 && GPS.Y != -1)
+                        if (hex.X != -1 && hex.Y != -1)
                         {
                             if (setTerrainRbtn.Checked)
                             {
-                                Editor.Instance.Hexes[GPS.X, GPS.Y].Type = (byte)terrainTypeCmb.SelectedIndex;
-                                Editor.Instance.Hexes[GPS.X, GPS.Y].AllowInvasion = CBAllowInvasion.Checked;
+                                Editor.Instance.Hexes[hex.X, hex.Y].Type = (byte)terrainTypeCmb.SelectedIndex;
+                                Editor.Instance.Hexes[hex.X, hex.Y].AllowInvasion = CBAllowInvasion.Checked;
                             }
                             else
                             {
                                 // fill terrain type in a given hex's surrounds
-                                int startType = Editor.Instance.Hexes[GPS.X, GPS.Y].Type;
+                                int startType = Editor.Instance.Hexes[hex.X, hex.Y].Type;
                                 // Filling with the type already present would leave every filled
                                 // hex still matching the check, so that fill is skipped. The undo
                                 // delegate restores the startType captured here.
                                 if (terrainTypeCmb.SelectedIndex != startType)
-                                    Editor.Instance.FillHexes(GPS, delegate(Hex hexToFill) { hexToFill.Type = (byte)terrainTypeCmb.SelectedIndex; }, delegate(Hex hexToCheck) { return hexToCheck.Type == startType; }, delegate(Hex hexToUndoFill) { hexToUndoFill.Type = (byte)startType; });
+                                    Editor.Instance.FillHexes(hex, delegate(Hex hexToFill) { hexToFill.Type = (byte)terrainTypeCmb.SelectedIndex; }, delegate(Hex hexToCheck) { return hexToCheck.Type == startType; }, delegate(Hex hexToUndoFill) { hexToUndoFill.Type = (byte)startType; });
                             }
                         }
                         break;
@@ -452,71 +445,71 @@ namespace ed
                     // rivers tab selected
                     case 1:
                         // select river
-                        if (GPS.X != -1 && GPS.Y != -1)
+                        if (hex.X != -1 && hex.Y != -1)
                         {
                             // Clicking an edge toggles its river flag. The cases below copy the
                             // new state onto the neighbouring hex, which sees the same side as the
                             // opposite edge: 0 with 3, 1 with 4, 2 with 5.
-                            Editor.Instance.Hexes[GPS.X, GPS.Y].SetRiverOnDirection(Step, !Editor.Instance.Hexes[GPS.X, GPS.Y].IsRiverOnDirection(Step));
-                            switch (Step)
+                            Editor.Instance.Hexes[hex.X, hex.Y].SetRiverOnDirection(edge, !Editor.Instance.Hexes[hex.X, hex.Y].IsRiverOnDirection(edge));
+                            switch (edge)
                             {
                                 case 0:
                                     // Edge 0 borders the hex above, whose edge 3 is the shared
                                     // side. Row 0 has no such neighbour.
-                                    if (GPS.Y > 0)
-                                        Editor.Instance.Hexes[GPS.X, GPS.Y - 1].SetRiverOnDirection(3, Editor.Instance.Hexes[GPS.X, GPS.Y].IsRiverOnDirection(Step));
+                                    if (hex.Y > 0)
+                                        Editor.Instance.Hexes[hex.X, hex.Y - 1].SetRiverOnDirection(3, Editor.Instance.Hexes[hex.X, hex.Y].IsRiverOnDirection(edge));
                                     break;
                                 case 1:
-                                    if (GPS.X < Editor.Instance.MapWidth - 1)
+                                    if (hex.X < Editor.Instance.MapWidth - 1)
                                     {
-                                        int yy = GPS.Y;
+                                        int yy = hex.Y;
                                         // Columns are offset. From an odd column the neighbour
                                         // across edge 1 is one row up, (X+1, Y-1). From an even
                                         // column it is on the same row, (X+1, Y).
-                                        if (GPS.X % 2 == 1)
+                                        if (hex.X % 2 == 1)
                                             yy = yy - 1;
                                         if (yy >= 0)
-                                            Editor.Instance.Hexes[GPS.X + 1, yy].SetRiverOnDirection(4, Editor.Instance.Hexes[GPS.X, GPS.Y].IsRiverOnDirection(Step));
+                                            Editor.Instance.Hexes[hex.X + 1, yy].SetRiverOnDirection(4, Editor.Instance.Hexes[hex.X, hex.Y].IsRiverOnDirection(edge));
                                     }
                                     break;
                                 case 2:
-                                    if (GPS.X < Editor.Instance.MapWidth - 1)
+                                    if (hex.X < Editor.Instance.MapWidth - 1)
                                     {
-                                        int yy = GPS.Y;
+                                        int yy = hex.Y;
                                         // Across edge 2 the neighbour is (X+1, Y+1) from an even
                                         // column and (X+1, Y) from an odd one.
-                                        if (GPS.X % 2 == 0)
+                                        if (hex.X % 2 == 0)
                                             yy = yy + 1;
                                         if (yy < Editor.Instance.MapHeight)
-                                            Editor.Instance.Hexes[GPS.X + 1, yy].SetRiverOnDirection(5, Editor.Instance.Hexes[GPS.X, GPS.Y].IsRiverOnDirection(Step));
+                                            Editor.Instance.Hexes[hex.X + 1, yy].SetRiverOnDirection(5, Editor.Instance.Hexes[hex.X, hex.Y].IsRiverOnDirection(edge));
                                     }
                                     break;
                                 case 3:
-                                    if (GPS.Y < Editor.Instance.MapHeight - 1)
-                                        Editor.Instance.Hexes[GPS.X, GPS.Y + 1].SetRiverOnDirection(0, Editor.Instance.Hexes[GPS.X, GPS.Y].IsRiverOnDirection(Step));
+                                    if (hex.Y < Editor.Instance.MapHeight - 1)
+                                        Editor.Instance.Hexes[hex.X, hex.Y + 1].SetRiverOnDirection(0, Editor.Instance.Hexes[hex.X, hex.Y].IsRiverOnDirection(edge));
                                     break;
                                 case 4:
-                                    if (GPS.X > 0)
+                                    if (hex.X > 0)
                                     {
-                                        int yy = GPS.Y;
+                                        int yy = hex.Y;
                                         // Edge 4 is the reverse of edge 1: the neighbour is (X-1,
                                         // Y+1) from an even column and (X-1, Y) from an odd one.
-                                        if (GPS.X % 2 == 0)
+                                        if (hex.X % 2 == 0)
                                             yy = yy + 1;
                                         if (yy < Editor.Instance.MapHeight)
-                                            Editor.Instance.Hexes[GPS.X - 1, yy].SetRiverOnDirection(1, Editor.Instance.Hexes[GPS.X, GPS.Y].IsRiverOnDirection(Step));
+                                            Editor.Instance.Hexes[hex.X - 1, yy].SetRiverOnDirection(1, Editor.Instance.Hexes[hex.X, hex.Y].IsRiverOnDirection(edge));
                                     }
                                     break;
                                 case 5:
-                                    if (GPS.X > 0)
+                                    if (hex.X > 0)
                                     {
-                                        int yy = GPS.Y;
+                                        int yy = hex.Y;
                                         // Edge 5 is the reverse of edge 2: the neighbour is (X-1,
                                         // Y-1) from an odd column and (X-1, Y) from an even one.
-                                        if (GPS.X % 2 == 1)
+                                        if (hex.X % 2 == 1)
                                             yy = yy - 1;
                                         if (yy >= 0)
-                                            Editor.Instance.Hexes[GPS.X - 1, yy].SetRiverOnDirection(2, Editor.Instance.Hexes[GPS.X, GPS.Y].IsRiverOnDirection(Step));
+                                            Editor.Instance.Hexes[hex.X - 1, yy].SetRiverOnDirection(2, Editor.Instance.Hexes[hex.X, hex.Y].IsRiverOnDirection(edge));
                                     }
                                     break;
                             }
@@ -526,7 +519,7 @@ namespace ed
                     // coastal tab selected
                     case 2:
                         // select water hex zone
-                        if (GPS.X != -1 && GPS.Y != -1)
+                        if (hex.X != -1 && hex.Y != -1)
                         {
                             string seaZoneStr = (string)seaZoneCombo.SelectedItem;
                             if (seaZoneStr != null)
@@ -538,7 +531,7 @@ namespace ed
                                     // passed to SetSeaZonesComboBoxValues, not the position in the
                                     // combo.
                                     short seaZone = short.Parse(seaZoneStr.Substring(seaZoneStr.IndexOf('(') + 1, seaZoneStr.IndexOf(')') - seaZoneStr.IndexOf('(') - 1));
-                                    Editor.Instance.Hexes[GPS.X, GPS.Y].Coast = (short)seaZone;
+                                    Editor.Instance.Hexes[hex.X, hex.Y].Coast = (short)seaZone;
                             }
                                 else
                                 {
@@ -547,10 +540,10 @@ namespace ed
                                     // Same guard as the terrain fill: filling with the id already
                                     // present would leave the filled hexes still matching the
                                     // check.
-                                    if (Editor.Instance.Hexes[GPS.X, GPS.Y].Coast != id)
+                                    if (Editor.Instance.Hexes[hex.X, hex.Y].Coast != id)
                                     {
-                                        short startCoast = Editor.Instance.Hexes[GPS.X, GPS.Y].Coast;
-                                        Editor.Instance.FillHexes(GPS, delegate(Hex hexToFill) { hexToFill.Coast = id; }, delegate(Hex hexToCheck) { bool returnVal = false; if (hexToCheck.Coast != startCoast) return false; returnVal = true; return returnVal; }, delegate(Hex hexToUndoFill) { hexToUndoFill.Coast = startCoast; });
+                                        short startCoast = Editor.Instance.Hexes[hex.X, hex.Y].Coast;
+                                        Editor.Instance.FillHexes(hex, delegate(Hex hexToFill) { hexToFill.Coast = id; }, delegate(Hex hexToCheck) { bool returnVal = false; if (hexToCheck.Coast != startCoast) return false; returnVal = true; return returnVal; }, delegate(Hex hexToUndoFill) { hexToUndoFill.Coast = startCoast; });
                                     }
                                 }
                             }
@@ -560,34 +553,34 @@ namespace ed
                     // ownership tab selected
                     case 3:
                         // fill ownership in  given hex
-                        if (GPS.X != -1 && GPS.Y != -1)
+                        if (hex.X != -1 && hex.Y != -1)
                         {
                             if (setHexOwnRbtn.Checked)
                             {
                                 if (insertControllerRbtn.Checked)
                                 {
-                                    Editor.Instance.Hexes[GPS.X, GPS.Y].Controller = (byte)countryCombo.SelectedIndex;
+                                    Editor.Instance.Hexes[hex.X, hex.Y].Controller = (byte)countryCombo.SelectedIndex;
                                 }
                                 if (insertOwnerRbtn.Checked)
                                 {
-                                    Editor.Instance.Hexes[GPS.X, GPS.Y].Owner = (byte)countryCombo.SelectedIndex;
+                                    Editor.Instance.Hexes[hex.X, hex.Y].Owner = (byte)countryCombo.SelectedIndex;
                                 }
                                 if (insertOrigOwnerRbtn.Checked)
                                 {
-                                    Editor.Instance.Hexes[GPS.X, GPS.Y].OriginalOwner = (byte)countryCombo.SelectedIndex;
+                                    Editor.Instance.Hexes[hex.X, hex.Y].OriginalOwner = (byte)countryCombo.SelectedIndex;
                                 }
                             }
                             else
                             {
                                 // fill ownership in a given hex's surrounds, unless every checked
                                 // field already holds the chosen country
-                                if ((insertControllerRbtn.Checked && Editor.Instance.Hexes[GPS.X, GPS.Y].Controller != (byte)countryCombo.SelectedIndex)
-                                    || (insertOwnerRbtn.Checked && Editor.Instance.Hexes[GPS.X, GPS.Y].Owner != (byte)countryCombo.SelectedIndex)
-                                    || (insertOrigOwnerRbtn.Checked && Editor.Instance.Hexes[GPS.X, GPS.Y].OriginalOwner != (byte)countryCombo.SelectedIndex))
+                                if ((insertControllerRbtn.Checked && Editor.Instance.Hexes[hex.X, hex.Y].Controller != (byte)countryCombo.SelectedIndex)
+                                    || (insertOwnerRbtn.Checked && Editor.Instance.Hexes[hex.X, hex.Y].Owner != (byte)countryCombo.SelectedIndex)
+                                    || (insertOrigOwnerRbtn.Checked && Editor.Instance.Hexes[hex.X, hex.Y].OriginalOwner != (byte)countryCombo.SelectedIndex))
                                 {
-                                    byte startCtrl = Editor.Instance.Hexes[GPS.X, GPS.Y].Controller;
-                                    byte startOwn = Editor.Instance.Hexes[GPS.X, GPS.Y].Owner;
-                                    byte startOrOwn = Editor.Instance.Hexes[GPS.X, GPS.Y].OriginalOwner;
+                                    byte startCtrl = Editor.Instance.Hexes[hex.X, hex.Y].Controller;
+                                    byte startOwn = Editor.Instance.Hexes[hex.X, hex.Y].Owner;
+                                    byte startOrOwn = Editor.Instance.Hexes[hex.X, hex.Y].OriginalOwner;
                                     bool ctrl = insertControllerRbtn.Checked;
                                     bool own = insertOwnerRbtn.Checked;
                                     bool orOwn = insertOrigOwnerRbtn.Checked;
@@ -595,7 +588,7 @@ namespace ed
                                     // combo when the fill runs. Undo instead uses the flags and
                                     // start values captured above, so it restores the fields that
                                     // were chosen at click time.
-                                    Editor.Instance.FillHexes(GPS, delegate(Hex hexToFill)
+                                    Editor.Instance.FillHexes(hex, delegate(Hex hexToFill)
                                     {
                                         if (insertControllerRbtn.Checked)
                                         {
@@ -659,18 +652,18 @@ namespace ed
                     // forts tab selected
                     case 4:
                         // insert fort
-                        if (GPS.X != -1 && GPS.Y != -1)
+                        if (hex.X != -1 && hex.Y != -1)
                         {
-                            Editor.Instance.Hexes[GPS.X, GPS.Y].Fort = (byte)fortCombo.SelectedIndex;
+                            Editor.Instance.Hexes[hex.X, hex.Y].Fort = (byte)fortCombo.SelectedIndex;
                         }
                         break;
 
                     // cities tab selected
                     case 5:
                         // select city from hex
-                        if (GPS.X != -1 && GPS.Y != -1 && Editor.Instance.Hexes[GPS.X, GPS.Y].City != null)
+                        if (hex.X != -1 && hex.Y != -1 && Editor.Instance.Hexes[hex.X, hex.Y].City != null)
                         {
-                            City city = Editor.Instance.Hexes[GPS.X, GPS.Y].City;
+                            City city = Editor.Instance.Hexes[hex.X, hex.Y].City;
                             selectedCity = city;
 
                             cityNameEdit.Text = city.Name;
@@ -684,9 +677,9 @@ namespace ed
                     // units tab selected
                     case 6:
                         // select unit form hex
-                        if (GPS.X != -1 && GPS.Y != -1 && Editor.Instance.Hexes[GPS.X, GPS.Y].Unit != null)
+                        if (hex.X != -1 && hex.Y != -1 && Editor.Instance.Hexes[hex.X, hex.Y].Unit != null)
                         {
-                            Unit unit = Editor.Instance.Hexes[GPS.X, GPS.Y].Unit;
+                            Unit unit = Editor.Instance.Hexes[hex.X, hex.Y].Unit;
                             selectedUnit = unit;
                 
                             // Type is the number in the brackets of the type combo's labels: 0-6
@@ -710,72 +703,71 @@ namespace ed
                         if (weather_mod)
                         {
                             //обработка всего 1 гекса
-                            if (Edge != -1)//в box игнорируется , SetHexinterpolParam2
+                            if (edge != -1)//в box игнорируется , SetHexinterpolParam2
                             {
                                 // Only box selection passes edge -1. A single click or a group
                                 // click flags the hex as manually entered.
-                                Editor.Instance.Hexes[GPS.X, GPS.Y].manual_entered = true;//удаление интерполяции точки
+                                Editor.Instance.Hexes[hex.X, hex.Y].manual_entered = true;//удаление интерполяции точки
                             }
                             else
                             {
-                                Editor.Instance.Hexes[GPS.X, GPS.Y].manual_entered = false;//добавление интерполяции точки
+                                Editor.Instance.Hexes[hex.X, hex.Y].manual_entered = false;//добавление интерполяции точки
                             }
 
-                            Editor.Instance.Hexes[GPS.X, GPS.Y].Weather = (byte)NUDActual.Value;
+                            Editor.Instance.Hexes[hex.X, hex.Y].Weather = (byte)NUDActual.Value;
 
                             if (mudTribe)
                             {
-                                // A fresh array of cityDiagramIdx bytes replaces the old one each
+                                // A fresh array of 12 bytes replaces the old one each
                                 // time. Only the season chosen by mudTribe is touched; the other
                                 // season's array is kept.
-                                Editor.Instance.Hexes[GPS.X, GPS.Y].MudProbability = new byte[cityDiagramIdx];
-                                // Click values come from the NUP controls. NUP10 and NUP11 go to
-                                // the slots indexed by countriesIdx and commanderIdx.
-                                if (Edge != -1)//в box игнорируется , SetHexinterpolParam2
+                                Editor.Instance.Hexes[hex.X, hex.Y].MudProbability = new byte[12];
+                                // Click values come from the NUP controls, NUPn into slot n.
+                                if (edge != -1)//в box игнорируется , SetHexinterpolParam2
                                 {
-                                    Editor.Instance.Hexes[GPS.X, GPS.Y].MudProbability[0] = (byte)NUP0.Value;
-                                    Editor.Instance.Hexes[GPS.X, GPS.Y].MudProbability[1] = (byte)NUP1.Value;
-                                    Editor.Instance.Hexes[GPS.X, GPS.Y].MudProbability[2] = (byte)NUP2.Value;
-                                    Editor.Instance.Hexes[GPS.X, GPS.Y].MudProbability[3] = (byte)NUP3.Value;
-                                    Editor.Instance.Hexes[GPS.X, GPS.Y].MudProbability[4] = (byte)NUP4.Value;
-                                    Editor.Instance.Hexes[GPS.X, GPS.Y].MudProbability[5] = (byte)NUP5.Value;
-                                    Editor.Instance.Hexes[GPS.X, GPS.Y].MudProbability[6] = (byte)NUP6.Value;
-                                    Editor.Instance.Hexes[GPS.X, GPS.Y].MudProbability[7] = (byte)NUP7.Value;
-                                    Editor.Instance.Hexes[GPS.X, GPS.Y].MudProbability[8] = (byte)NUP8.Value;
-                                    Editor.Instance.Hexes[GPS.X, GPS.Y].MudProbability[9] = (byte)NUP9.Value;
-                                    Editor.Instance.Hexes[GPS.X, GPS.Y].MudProbability[countriesIdx] = (byte)NUP10.Value;
-                                    Editor.Instance.Hexes[GPS.X, GPS.Y].MudProbability[commanderIdx] = (byte)NUP11.Value;
+                                    Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[0] = (byte)NUP0.Value;
+                                    Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[1] = (byte)NUP1.Value;
+                                    Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[2] = (byte)NUP2.Value;
+                                    Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[3] = (byte)NUP3.Value;
+                                    Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[4] = (byte)NUP4.Value;
+                                    Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[5] = (byte)NUP5.Value;
+                                    Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[6] = (byte)NUP6.Value;
+                                    Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[7] = (byte)NUP7.Value;
+                                    Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[8] = (byte)NUP8.Value;
+                                    Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[9] = (byte)NUP9.Value;
+                                    Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[10] = (byte)NUP10.Value;
+                                    Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[11] = (byte)NUP11.Value;
                                 }
                                 else
                                 {
                                     // All box-selected hexes get the same interpol_parametrs
                                     // values.
-                                    for (int i = 0; i < cityDiagramIdx; i++)
-                                        Editor.Instance.Hexes[GPS.X, GPS.Y].MudProbability[i] = (byte)interpol_parametrs[i];
+                                    for (int i = 0; i < 12; i++)
+                                        Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[i] = (byte)interpol_parametrs[i];
                                 }
                             }
                             else
                             {
-                                Editor.Instance.Hexes[GPS.X, GPS.Y].WinterProbability = new byte[cityDiagramIdx];
-                                if (Edge != -1)//в box игнорируется , SetHexinterpolParam2
+                                Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability = new byte[12];
+                                if (edge != -1)//в box игнорируется , SetHexinterpolParam2
                                 {
-                                    Editor.Instance.Hexes[GPS.X, GPS.Y].WinterProbability[0] = (byte)NUP0.Value;
-                                    Editor.Instance.Hexes[GPS.X, GPS.Y].WinterProbability[1] = (byte)NUP1.Value;
-                                    Editor.Instance.Hexes[GPS.X, GPS.Y].WinterProbability[2] = (byte)NUP2.Value;
-                                    Editor.Instance.Hexes[GPS.X, GPS.Y].WinterProbability[3] = (byte)NUP3.Value;
-                                    Editor.Instance.Hexes[GPS.X, GPS.Y].WinterProbability[4] = (byte)NUP4.Value;
-                                    Editor.Instance.Hexes[GPS.X, GPS.Y].WinterProbability[5] = (byte)NUP5.Value;
-                                    Editor.Instance.Hexes[GPS.X, GPS.Y].WinterProbability[6] = (byte)NUP6.Value;
-                                    Editor.Instance.Hexes[GPS.X, GPS.Y].WinterProbability[7] = (byte)NUP7.Value;
-                                    Editor.Instance.Hexes[GPS.X, GPS.Y].WinterProbability[8] = (byte)NUP8.Value;
-                                    Editor.Instance.Hexes[GPS.X, GPS.Y].WinterProbability[9] = (byte)NUP9.Value;
-                                    Editor.Instance.Hexes[GPS.X, GPS.Y].WinterProbability[countriesIdx] = (byte)NUP10.Value;
-                                    Editor.Instance.Hexes[GPS.X, GPS.Y].WinterProbability[commanderIdx] = (byte)NUP11.Value;
+                                    Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[0] = (byte)NUP0.Value;
+                                    Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[1] = (byte)NUP1.Value;
+                                    Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[2] = (byte)NUP2.Value;
+                                    Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[3] = (byte)NUP3.Value;
+                                    Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[4] = (byte)NUP4.Value;
+                                    Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[5] = (byte)NUP5.Value;
+                                    Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[6] = (byte)NUP6.Value;
+                                    Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[7] = (byte)NUP7.Value;
+                                    Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[8] = (byte)NUP8.Value;
+                                    Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[9] = (byte)NUP9.Value;
+                                    Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[10] = (byte)NUP10.Value;
+                                    Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[11] = (byte)NUP11.Value;
                                 }
                                 else
                                 {
-                                    for (int i = 0; i < cityDiagramIdx; i++)
-                                        Editor.Instance.Hexes[GPS.X, GPS.Y].WinterProbability[i] = (byte)interpol_parametrs[i];
+                                    for (int i = 0; i < 12; i++)
+                                        Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[i] = (byte)interpol_parametrs[i];
                                 }
                             }
                         }
@@ -783,9 +775,9 @@ namespace ed
                         {
                             // Select mode: marks the hex active and copies its weather and
                             // probabilities back into the controls for editing.
-                            Editor.Instance.Hexes[GPS.X, GPS.Y].acitve = true;
-                            NUDActual.Value = Editor.Instance.Hexes[GPS.X, GPS.Y].Weather;
-                            Load_NUP(GPS);
+                            Editor.Instance.Hexes[hex.X, hex.Y].acitve = true;
+                            NUDActual.Value = Editor.Instance.Hexes[hex.X, hex.Y].Weather;
+                            Load_NUP(hex);
                         }
                         break;
                         
@@ -793,25 +785,25 @@ namespace ed
                         // коастальная зона
                     case -8:
                         // First throws if no sea in seas has the name shown in CBSeaZone.
-                        Editor.Instance.Hexes[GPS.X, GPS.Y].Coast = (byte)seas.First(n => n.name == this.CBSeaZone.Text).id;
+                        Editor.Instance.Hexes[hex.X, hex.Y].Coast = (byte)seas.First(n => n.name == this.CBSeaZone.Text).id;
                         break;
 
                     // ресурсы
                     case 12:
 
-                        if (Editor.Instance.Hexes[GPS.X, GPS.Y].City != null)
+                        if (Editor.Instance.Hexes[hex.X, hex.Y].City != null)
                         {
                             // Two clicks on city hexes pick a pair. The first city is stored in
                             // firstCity; the second fills TBCity2 and clears firstCity, so the
                             // next click starts a new pair. Hexes without a city are ignored.
                             if (firstCity == null)
                             {
-                                this.firstCity = Editor.Instance.Hexes[GPS.X, GPS.Y].City;
+                                this.firstCity = Editor.Instance.Hexes[hex.X, hex.Y].City;
                                 this.TBCity1.Text = firstCity.Name;
                             }
                             else
                             {
-                                this.TBCity2.Text = Editor.Instance.Hexes[GPS.X, GPS.Y].City.Name;
+                                this.TBCity2.Text = Editor.Instance.Hexes[hex.X, hex.Y].City.Name;
                                 CityDiagram cityDiagram = new CityDiagram();
                                 this.firstCity = null;
                             }
@@ -833,7 +825,7 @@ namespace ed
                         // add or update a city
                         {
                             // As with units, the target hex comes from the cursor position rather
-                            // than from Hextor.
+                            // than from hex.
                             Point pHex = e.Location;
                             Point hexHitTest = Renderer.Instance.HexHitTest(pHex);
 
@@ -924,7 +916,7 @@ namespace ed
                                         // freeze time. Air units get only a strength.
                                         newUnit.statistic[7] = -1;
                                         newUnit.statistic[0] = Int32.Parse(this.UnitCurrentStrenght.Text);        // Current strength
-                                        newUnit.statistic[commanderIdx] = Int32.Parse(this.UnitFreezeTime.Text);  // Freeze time
+                                        newUnit.statistic[11] = Int32.Parse(this.UnitFreezeTime.Text);  // Freeze time
                                     }
                                     else
                                     {

@@ -296,7 +296,7 @@ namespace ed
     /// </summary>
     private void interpolation(int size, int[] start, int[] end, int num)
     {
-      for (int i = 0; i < cityDiagramIdx; i++)
+      for (int i = 0; i < 12; i++)
       {
         double d = ((double)(end[i] - start[i])) / ((double)size);
         interpol_parametrs[i] = start[i] + (num * (int)Math.Round(d));
@@ -354,8 +354,8 @@ namespace ed
           NUP7.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[7];
           NUP8.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[8];
           NUP9.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[9];
-          NUP10.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[countriesIdx];
-          NUP11.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[commanderIdx];
+          NUP10.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[10];
+          NUP11.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[11];
         }
       }
       else
@@ -372,8 +372,8 @@ namespace ed
           NUP7.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[7];
           NUP8.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[8];
           NUP9.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[9];
-          NUP10.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[countriesIdx];
-          NUP11.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[commanderIdx];
+          NUP10.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[10];
+          NUP11.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[11];
         }
       }
     }
@@ -614,8 +614,8 @@ namespace ed
           c.Aliance = int.Parse(ss[7]);
           c.Orientation = int.Parse(ss[8]);
           c.ZoneOfInfluence = int.Parse(ss[9]);
-          c.AlianceEntry = int.Parse(ss[countriesIdx]);
-          c.PoliticalStrenght = int.Parse(ss[commanderIdx]);
+          c.AlianceEntry = int.Parse(ss[10]);
+          c.PoliticalStrenght = int.Parse(ss[11]);
           c.ArtilleryTechnology = int.Parse(ss[14]);
           c.TanksTechnology = int.Parse(ss[15]);
           c.LandTechnology = int.Parse(ss[16]);
