@@ -344,13 +344,13 @@ public partial class Form1 : Form
   {
     if (this.CBType.SelectedIndex == 0)
     {
-      this.mudTribe = true;
-      Renderer.instance.mudType = true;
+      this.mudType = true;
+      Renderer.Instance.mudType = true;
     }
     else
     {
-      this.mudTribe = false;
-      Renderer.instance.mudType = false;
+      this.mudType = false;
+      Renderer.Instance.mudType = false;
     }
   }
 
@@ -388,9 +388,9 @@ public partial class Form1 : Form
   private void CBShowInvasion_CheckedChanged(object sender, EventArgs e)
   {
     if (this.CBShowInvasion.Checked)
-      Renderer.instance.ShowInvasion = true;
+      Renderer.Instance.ShowInvasion = true;
     else
-      Renderer.instance.ShowInvasion = false;
+      Renderer.Instance.ShowInvasion = false;
   }
 
   /// <summary>

@@ -18,7 +18,7 @@ namespace ed
         /// <summary>
         /// When true, weather edits write MudProbability; when false, WinterProbability.
         /// </summary>
-        private bool mudTribe = true;//или зимнее или распутица
+        private bool mudType = true;//или зимнее или распутица
         Point[] Last = new Point[4];//интерполяция по четырём соседним клеткам
         /// <summary>
         /// Values given to every hex in a box selection on the weather tab.
@@ -87,8 +87,8 @@ namespace ed
             // start render
             timer1.Enabled = true;
             // The renderer gets the group size from the width and height controls.
-            Renderer.instance.SetWidth((int)NUDWidth.Value);
-            Renderer.instance.SetHeight((int)NUDHeight.Value);
+            Renderer.Instance.SetWidth((int)NUDWidth.Value);
+            Renderer.Instance.SetHeight((int)NUDHeight.Value);
             //Включает поля создаваемые при проектировки карты
             Renderer.Instance.EdRenderMode &= ~Renderer.RenderMode.CountryOwners;
             Renderer.Instance.EdRenderMode &= ~Renderer.RenderMode.OwnerIndicator;
@@ -209,9 +209,9 @@ namespace ed
                 Point Cur = e.Location;
                 // In box mode a press only records the start corner.
                 start_hex = Renderer.Instance.HexHitTest(Cur);
-                Renderer.instance.SetStart_hex(start_hex);
+                Renderer.Instance.SetStart_hex(start_hex);
                 mouseDown = true;
-                Renderer.instance.SetMouse_down(true);
+                Renderer.Instance.SetMouse_down(true);
                 lastMousePos = e.Location;
             }
         }
@@ -228,7 +228,7 @@ namespace ed
                 //обработка выделения
                 Point Cur = e.Location;
                 end_hex = Renderer.Instance.HexHitTest(Cur);
-                Renderer.instance.SetEnd_hex(end_hex);
+                Renderer.Instance.SetEnd_hex(end_hex);
                 int xMin, xMax, yMin, yMax;
                 // Orders the corners so that a box dragged in any direction covers the same
                 // inclusive rectangle.
@@ -262,7 +262,7 @@ namespace ed
                         // weather tab treats as box input.
                         doMouseClickOnMouseDown(e, p, -1);
                     }
-                Renderer.instance.SetMouse_down(false);
+                Renderer.Instance.SetMouse_down(false);
                 mouseDown = false;
                 lastMousePos = e.Location;
             }
@@ -321,7 +321,7 @@ namespace ed
             {//Обработка выделения
                 // In box mode the moving corner only updates the renderer's preview. Hexes are
                 // changed on mouse up.
-                Renderer.instance.SetEnd_hex(hexHitTest);
+                Renderer.Instance.SetEnd_hex(hexHitTest);
             }
             
 
@@ -716,10 +716,10 @@ namespace ed
 
                             Editor.Instance.Hexes[hex.X, hex.Y].Weather = (byte)NUDActual.Value;
 
-                            if (mudTribe)
+                            if (mudType)
                             {
                                 // A fresh array of 12 bytes replaces the old one each
-                                // time. Only the season chosen by mudTribe is touched; the other
+                                // time. Only the season chosen by mudType is touched; the other
                                 // season's array is kept.
                                 Editor.Instance.Hexes[hex.X, hex.Y].MudProbability = new byte[12];
                                 // Click values come from the NUP controls, NUPn into slot n.

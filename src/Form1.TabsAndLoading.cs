@@ -256,7 +256,7 @@ namespace ed
     {
       // The combo index is passed as is. This relies on ReloadCountries keeping it aligned with
       // the countries list.
-      Renderer.instance.SetSelIndex(this.countryCombo.SelectedIndex);
+      Renderer.Instance.SetSelIndex(this.countryCombo.SelectedIndex);
     }
 
     /// <summary>
@@ -281,7 +281,7 @@ namespace ed
       int index = ((string)seaZoneCombo.SelectedItem).IndexOf('(');
       int index1 = ((string)seaZoneCombo.SelectedItem).IndexOf(')');
       int coast = int.Parse(((string)seaZoneCombo.SelectedItem).Substring(index + 1, index1 - index - 1));
-      Renderer.instance.SetCoast(coast);
+      Renderer.Instance.SetCoast(coast);
     }
 
     private void button1_Click(object sender, EventArgs e)
@@ -312,7 +312,7 @@ namespace ed
     {
       hex.X *= (int)this.NUDWidth.Value;
       hex.Y *= (int)this.NUDHeight.Value;
-      if (mudTribe == true)
+      if (mudType == true)
       {
         return Editor.Instance.Hexes[hex.X, hex.Y].MudProbability;
       }
@@ -339,7 +339,7 @@ namespace ed
     /// </summary>
     private void Load_NUP(Point hex)
     {
-      if (mudTribe == true)
+      if (mudType == true)
       {
 
         if (Editor.Instance.Hexes[hex.X, hex.Y].MudProbability != null)
@@ -465,12 +465,12 @@ namespace ed
     /// </summary>
     private void NUDWidth_ValueChanged(object sender, EventArgs e)
     {
-      Renderer.instance.SetWidth((int)NUDWidth.Value);
+      Renderer.Instance.SetWidth((int)NUDWidth.Value);
     }
 
     private void NUDHeight_ValueChanged(object sender, EventArgs e)
     {
-      Renderer.instance.SetHeight((int)NUDHeight.Value);
+      Renderer.Instance.SetHeight((int)NUDHeight.Value);
     }
 
     /// <summary>
@@ -663,7 +663,7 @@ namespace ed
         }
       }
       this.ReloadCountries();
-      Renderer.instance.SetCountryName(Editor.Instance.countries);
+      Renderer.Instance.SetCountryName(Editor.Instance.countries);
     }
 
     /// <summary>
@@ -775,7 +775,7 @@ namespace ed
     private void CBSeaZone_SelectedIndexChanged(object sender, EventArgs e)
     {
       if (CBSeaZone.SelectedIndex == 0) return;
-      Renderer.instance.SetCoast(seas.First(n => n.name == CBSeaZone.Text).id);
+      Renderer.Instance.SetCoast(seas.First(n => n.name == CBSeaZone.Text).id);
     }
 
     /// <summary>

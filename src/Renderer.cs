@@ -53,9 +53,7 @@ public class Renderer
     Color.Red, Color.Blue, Color.Orange, Color.Purple, Color.Cyan, Color.Magenta, Color.Brown, Color.Teal
   };
 
-  public static Renderer instance;
-
-  public static Renderer Instance => instance;
+  public static Renderer Instance { get; private set; }
 
   public RenderMode EdRenderMode;
   public OwnershipShowMode OwnershipMode;
@@ -84,7 +82,7 @@ public class Renderer
     presentParams = new PresentParameters() { Windowed = true, SwapEffect = SwapEffect.Discard, BackBufferWidth = size.Width, BackBufferHeight = size.Height };
     device = new Device(0, DeviceType.Hardware, handle, CreateFlags.SoftwareVertexProcessing, presentParams);
     font = new Microsoft.DirectX.Direct3D.Font(device, new System.Drawing.Font(FontFamily.GenericSansSerif, 10f));
-    instance = this;
+    Instance = this;
   }
 
   /// <summary>Runs from 0 to 100; a value outside throws ArgumentOutOfRangeException.</summary>

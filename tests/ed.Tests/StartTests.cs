@@ -10,7 +10,7 @@ public class StartTests
   {
     using var form = Ui.NewForm();
     Assert.True(Ui.Get<Timer>(form, "timer1").Enabled);
-    Assert.Same(Renderer.Instance, Renderer.instance);
+    Assert.NotNull(Renderer.Instance);
     Editor.Instance.MapWidth = 3;
     Editor.Instance.MapHeight = 2;
     Editor.Instance.Hexes = new Hex[3, 2] { { new Hex(), new Hex() }, { new Hex(), new Hex() }, { new Hex(), new Hex() } };
