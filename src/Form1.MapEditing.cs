@@ -42,13 +42,12 @@ namespace ed
             aboutWindow = new About();
             mapSettingsWindow = new MapSettings();
 
-            // Created before Editor.Instance is first used below. The local variable itself is not
-            // kept.
-            Editor editor = new Editor();
+            // Created before Editor.Instance is first used below.
+            new Editor();
             Editor.Instance.SetSeaZonesComboBoxValues += new Editor.SetSeaZonesComboBoxValuesDelegate(SetSeaZonesComboBoxValues);
 
             // Needs renderPanel's handle, so it must come after InitializeComponent.
-            Renderer renderer = new Renderer(renderPanel.Handle, renderPanel.Size);
+            new Renderer(renderPanel.Handle, renderPanel.Size);
 
             // fill country indexes
             for (int i = 1; i < countryCombo.Items.Count; ++i)
@@ -206,9 +205,8 @@ namespace ed
             else
             {
                 //обработка выделения
-                Point Cur = e.Location;
                 // In box mode a press only records the start corner.
-                start_hex = Renderer.Instance.HexHitTest(Cur);
+                start_hex = Renderer.Instance.HexHitTest(e.Location);
                 Renderer.Instance.SetStart_hex(start_hex);
                 mouseDown = true;
                 Renderer.Instance.SetMouse_down(true);
@@ -226,8 +224,7 @@ namespace ed
             else
             {
                 //обработка выделения
-                Point Cur = e.Location;
-                end_hex = Renderer.Instance.HexHitTest(Cur);
+                end_hex = Renderer.Instance.HexHitTest(e.Location);
                 Renderer.Instance.SetEnd_hex(end_hex);
                 int xMin, xMax, yMin, yMax;
                 // Orders the corners so that a box dragged in any direction covers the same
@@ -282,8 +279,7 @@ namespace ed
             lastMousePos = e.Location;
 
             // get hex id
-            Point pHex = e.Location;
-            Point hexHitTest = Renderer.Instance.HexHitTest(pHex);
+            Point hexHitTest = Renderer.Instance.HexHitTest(e.Location);
 
             // set hex ownership
             if (e.Button == MouseButtons.Left && mouseDown && toolPanels.SelectedIndex == 3 && setHexOwnRbtn.Checked)
@@ -531,7 +527,7 @@ namespace ed
                                     // passed to SetSeaZonesComboBoxValues, not the position in the
                                     // combo.
                                     short seaZone = short.Parse(seaZoneStr.Substring(seaZoneStr.IndexOf('(') + 1, seaZoneStr.IndexOf(')') - seaZoneStr.IndexOf('(') - 1));
-                                    Editor.Instance.Hexes[hex.X, hex.Y].Coast = (short)seaZone;
+                                    Editor.Instance.Hexes[hex.X, hex.Y].Coast = seaZone;
                             }
                                 else
                                 {
@@ -543,7 +539,7 @@ namespace ed
                                     if (Editor.Instance.Hexes[hex.X, hex.Y].Coast != id)
                                     {
                                         short startCoast = Editor.Instance.Hexes[hex.X, hex.Y].Coast;
-                                        Editor.Instance.FillHexes(hex, delegate(Hex hexToFill) { hexToFill.Coast = id; }, delegate(Hex hexToCheck) { bool returnVal = false; if (hexToCheck.Coast != startCoast) return false; returnVal = true; return returnVal; }, delegate(Hex hexToUndoFill) { hexToUndoFill.Coast = startCoast; });
+                                        Editor.Instance.FillHexes(hex, delegate(Hex hexToFill) { hexToFill.Coast = id; }, delegate(Hex hexToCheck) { return hexToCheck.Coast == startCoast; }, delegate(Hex hexToUndoFill) { hexToUndoFill.Coast = startCoast; });
                                     }
                                 }
                             }
@@ -687,8 +683,8 @@ namespace ed
                             // combo is 0-based.
                             unitTypeCombo.SelectedIndex = unit.Type < 20 ? unit.Type : unit.Type - 13;
                             unitNameEdit.Text = unit.Name;
-                            unitLevelCombo.SelectedIndex = (int)(unit.Level - 1);
-                            unitOwnerCombo.SelectedIndex = (int)(unit.Owner);
+                            unitLevelCombo.SelectedIndex = unit.Level - 1;
+                            unitOwnerCombo.SelectedIndex = unit.Owner;
                         }
                         break;
 
@@ -804,7 +800,6 @@ namespace ed
                             else
                             {
                                 this.TBCity2.Text = Editor.Instance.Hexes[hex.X, hex.Y].City.Name;
-                                CityDiagram cityDiagram = new CityDiagram();
                                 this.firstCity = null;
                             }
                         }
@@ -826,8 +821,7 @@ namespace ed
                         {
                             // As with units, the target hex comes from the cursor position rather
                             // than from hex.
-                            Point pHex = e.Location;
-                            Point hexHitTest = Renderer.Instance.HexHitTest(pHex);
+                            Point hexHitTest = Renderer.Instance.HexHitTest(e.Location);
 
                             if (hexHitTest.X != -1 && hexHitTest.Y != -1)
                             {
@@ -871,8 +865,7 @@ namespace ed
                             // The hit test is repeated on the cursor position, not on the hex
                             // passed in. In box or group mode every call therefore targets the hex
                             // under the pointer.
-                            Point pHex = e.Location;
-                            Point hexHitTest = Renderer.Instance.HexHitTest(pHex);
+                            Point hexHitTest = Renderer.Instance.HexHitTest(e.Location);
 
                             // cant have more than one unit in a hex
                             if (hexHitTest.X != -1 && hexHitTest.Y != -1)
@@ -900,10 +893,10 @@ namespace ed
 
                                     // The stored type is the number in the brackets of the combo
                                     // label, not the combo position.
-                                    int res = Int32.Parse(((string)unitTypeCombo.SelectedItem).Substring(startIdx, endIdx - startIdx));
+                                    int type = Int32.Parse(((string)unitTypeCombo.SelectedItem).Substring(startIdx, endIdx - startIdx));
 
                                     Unit newUnit = new Unit();
-                                    newUnit.Type = res;
+                                    newUnit.Type = type;
                                     newUnit.Name = unitNameEdit.Text;
                                     newUnit.Level = unitLevelCombo.SelectedIndex + 1;
                                     newUnit.Owner = (byte)unitOwnerCombo.SelectedIndex;
