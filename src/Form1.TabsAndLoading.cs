@@ -344,36 +344,36 @@ namespace ed
 
         if (Editor.Instance.Hexes[hex.X, hex.Y].MudProbability != null)
         {
-          NUP0.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[0];
-          NUP1.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[1];
-          NUP2.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[2];
-          NUP3.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[3];
-          NUP4.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[4];
-          NUP5.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[5];
-          NUP6.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[6];
-          NUP7.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[7];
-          NUP8.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[8];
-          NUP9.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[9];
-          NUP10.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[10];
-          NUP11.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[11];
+          NUP0.Value = Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[0];
+          NUP1.Value = Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[1];
+          NUP2.Value = Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[2];
+          NUP3.Value = Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[3];
+          NUP4.Value = Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[4];
+          NUP5.Value = Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[5];
+          NUP6.Value = Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[6];
+          NUP7.Value = Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[7];
+          NUP8.Value = Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[8];
+          NUP9.Value = Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[9];
+          NUP10.Value = Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[10];
+          NUP11.Value = Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[11];
         }
       }
       else
       {
         if (Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability != null)
         {
-          NUP0.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[0];
-          NUP1.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[1];
-          NUP2.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[2];
-          NUP3.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[3];
-          NUP4.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[4];
-          NUP5.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[5];
-          NUP6.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[6];
-          NUP7.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[7];
-          NUP8.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[8];
-          NUP9.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[9];
-          NUP10.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[10];
-          NUP11.Value = (decimal)Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[11];
+          NUP0.Value = Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[0];
+          NUP1.Value = Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[1];
+          NUP2.Value = Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[2];
+          NUP3.Value = Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[3];
+          NUP4.Value = Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[4];
+          NUP5.Value = Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[5];
+          NUP6.Value = Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[6];
+          NUP7.Value = Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[7];
+          NUP8.Value = Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[8];
+          NUP9.Value = Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[9];
+          NUP10.Value = Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[10];
+          NUP11.Value = Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[11];
         }
       }
     }
@@ -416,18 +416,18 @@ namespace ed
         NUP9.ReadOnly = false;
         NUP10.ReadOnly = false;
         NUP11.ReadOnly = false;
-        NUP0.Increment = (decimal)1;
-        NUP1.Increment = (decimal)1;
-        NUP2.Increment = (decimal)1;
-        NUP3.Increment = (decimal)1;
-        NUP4.Increment = (decimal)1;
-        NUP5.Increment = (decimal)1;
-        NUP6.Increment = (decimal)1;
-        NUP7.Increment = (decimal)1;
-        NUP8.Increment = (decimal)1;
-        NUP9.Increment = (decimal)1;
-        NUP10.Increment = (decimal)1;
-        NUP11.Increment = (decimal)1;
+        NUP0.Increment = 1;
+        NUP1.Increment = 1;
+        NUP2.Increment = 1;
+        NUP3.Increment = 1;
+        NUP4.Increment = 1;
+        NUP5.Increment = 1;
+        NUP6.Increment = 1;
+        NUP7.Increment = 1;
+        NUP8.Increment = 1;
+        NUP9.Increment = 1;
+        NUP10.Increment = 1;
+        NUP11.Increment = 1;
       }
       else
       {
@@ -444,18 +444,18 @@ namespace ed
         NUP9.ReadOnly = true;
         NUP10.ReadOnly = true;
         NUP11.ReadOnly = true;
-        NUP0.Increment = (decimal)0;
-        NUP1.Increment = (decimal)0;
-        NUP2.Increment = (decimal)0;
-        NUP3.Increment = (decimal)0;
-        NUP4.Increment = (decimal)0;
-        NUP5.Increment = (decimal)0;
-        NUP6.Increment = (decimal)0;
-        NUP7.Increment = (decimal)0;
-        NUP8.Increment = (decimal)0;
-        NUP9.Increment = (decimal)0;
-        NUP10.Increment = (decimal)0;
-        NUP11.Increment = (decimal)0;
+        NUP0.Increment = 0;
+        NUP1.Increment = 0;
+        NUP2.Increment = 0;
+        NUP3.Increment = 0;
+        NUP4.Increment = 0;
+        NUP5.Increment = 0;
+        NUP6.Increment = 0;
+        NUP7.Increment = 0;
+        NUP8.Increment = 0;
+        NUP9.Increment = 0;
+        NUP10.Increment = 0;
+        NUP11.Increment = 0;
       }
 
     }
@@ -487,12 +487,12 @@ namespace ed
       CBComandersCountry.Items.Clear();
       foreach (Country country in Editor.Instance.countries)
       {
-        this.countryCombo.Items.Add((object)country.Name);
-        this.unitOwnerCombo.Items.Add((object)country.Name);
-        this.navalUnitOwnerCombo.Items.Add((object)country.Name);
-        this.fleetOwnerCombo.Items.Add((object)country.Name);
-        LBCountries.Items.Add((object)country.Name);
-        CBComandersCountry.Items.Add((object)country.Name);
+        this.countryCombo.Items.Add(country.Name);
+        this.unitOwnerCombo.Items.Add(country.Name);
+        this.navalUnitOwnerCombo.Items.Add(country.Name);
+        this.fleetOwnerCombo.Items.Add(country.Name);
+        LBCountries.Items.Add(country.Name);
+        CBComandersCountry.Items.Add(country.Name);
       }
     }
 
@@ -507,50 +507,50 @@ namespace ed
       CBCountryAliance.SelectedIndex = country.Aliance;
       CBCountryOrientation.SelectedIndex = country.Orientation;
       CBCountryInfluenceZone.SelectedIndex = country.ZoneOfInfluence;
-      NUDAlianceEntry.Value = (decimal)country.AlianceEntry;
-      NUDCountryPoliticalStrenght.Value = (decimal)country.PoliticalStrenght;
-      NUDArtileryTech.Value = (decimal)country.ArtilleryTechnology;
-      NUDTanksTech.Value = (decimal)country.TanksTechnology;
-      NUDLandTech.Value = (decimal)country.LandTechnology;
-      NUDAirTech.Value = (decimal)country.AircraftTechnology;
-      NUDSubsTech.Value = (decimal)country.SubsTechnology;
-      NUDNavyTech.Value = (decimal)country.NavyTechnology;
-      NUDNukeTech.Value = (decimal)country.NukesTechnology;
-      NUDInvestmentsAtrillery.Value = (decimal)country.ArtilleryInvestments;
-      NUDInvestmentsTanks.Value = (decimal)country.TanksTechnologyInvestments;
-      NUDInvestmentsAir.Value = (decimal)country.AircraftTechnologyInvestments;
-      NUDInvestmentsSubs.Value = (decimal)country.SubsTechnologyInvestments;
-      NUDInvestmentsNavy.Value = (decimal)country.NavyTechnologyInvestments;
-      NUDInvestmentsNuke.Value = (decimal)country.NukesTechnologyInvestments;
-      NUDProgressArtillery.Value = (decimal)country.ArtilleryProgress;
-      NUDProgressTanks.Value = (decimal)country.TanksProgress;
-      NUDProgressAir.Value = (decimal)country.AircraftProgress;
-      NUDProgressSubs.Value = (decimal)country.SubsProgress;
-      NUDProgressNavy.Value = (decimal)country.NavyProgress;
-      NUDProgressNuke.Value = (decimal)country.NukesProgress;
-      NUDPPs.Value = (decimal)country.PPsPoints;
-      NUDDPs.Value = (decimal)country.DPsPoints;
-      NUDSMPs.Value = (decimal)country.SMPsPoints;
-      NUDSTPs.Value = (decimal)country.STPsPoints;
-      NUDAIPs.Value = (decimal)country.AIPsPoints;
-      NUDSocialUnrest.Value = (decimal)country.SocialUnrest;
-      NUDWarEconomy.Value = (decimal)country.WarEconomy;
+      NUDAlianceEntry.Value = country.AlianceEntry;
+      NUDCountryPoliticalStrenght.Value = country.PoliticalStrenght;
+      NUDArtileryTech.Value = country.ArtilleryTechnology;
+      NUDTanksTech.Value = country.TanksTechnology;
+      NUDLandTech.Value = country.LandTechnology;
+      NUDAirTech.Value = country.AircraftTechnology;
+      NUDSubsTech.Value = country.SubsTechnology;
+      NUDNavyTech.Value = country.NavyTechnology;
+      NUDNukeTech.Value = country.NukesTechnology;
+      NUDInvestmentsAtrillery.Value = country.ArtilleryInvestments;
+      NUDInvestmentsTanks.Value = country.TanksTechnologyInvestments;
+      NUDInvestmentsAir.Value = country.AircraftTechnologyInvestments;
+      NUDInvestmentsSubs.Value = country.SubsTechnologyInvestments;
+      NUDInvestmentsNavy.Value = country.NavyTechnologyInvestments;
+      NUDInvestmentsNuke.Value = country.NukesTechnologyInvestments;
+      NUDProgressArtillery.Value = country.ArtilleryProgress;
+      NUDProgressTanks.Value = country.TanksProgress;
+      NUDProgressAir.Value = country.AircraftProgress;
+      NUDProgressSubs.Value = country.SubsProgress;
+      NUDProgressNavy.Value = country.NavyProgress;
+      NUDProgressNuke.Value = country.NukesProgress;
+      NUDPPs.Value = country.PPsPoints;
+      NUDDPs.Value = country.DPsPoints;
+      NUDSMPs.Value = country.SMPsPoints;
+      NUDSTPs.Value = country.STPsPoints;
+      NUDAIPs.Value = country.AIPsPoints;
+      NUDSocialUnrest.Value = country.SocialUnrest;
+      NUDWarEconomy.Value = country.WarEconomy;
       CBCountryPower.SelectedIndex = country.Power - 1;
       CBCountryRegion.SelectedIndex = country.Region - 1;
       CBCountryDifficultyLevel.SelectedIndex = country.DifficultyLevel;
-      NUDCountryNuclearBombs.Value = (decimal)country.NuclearBombs;
-      NUDCountryDPGrowth.Value = (decimal)country.DpPerMonth;
-      NUDLev1.Value = (decimal)country.Lev1;
-      NUDLev2.Value = (decimal)country.Lev2;
-      NUDLev3.Value = (decimal)country.Lev3;
-      NUDLev4.Value = (decimal)country.Lev4;
-      NUDLev5.Value = (decimal)country.Lev5;
+      NUDCountryNuclearBombs.Value = country.NuclearBombs;
+      NUDCountryDPGrowth.Value = country.DpPerMonth;
+      NUDLev1.Value = country.Lev1;
+      NUDLev2.Value = country.Lev2;
+      NUDLev3.Value = country.Lev3;
+      NUDLev4.Value = country.Lev4;
+      NUDLev5.Value = country.Lev5;
       NUDUnkeep.Value = (decimal)country.UpkeepCostModifier;
-      NUDWinterBattle.Value = (decimal)country.WinterBattle;
-      NUDWinterMove.Value = (decimal)country.WinterMove;
-      NUDMudBattle.Value = (decimal)country.MudBattle;
-      NUDMudMove.Value = (decimal)country.MudMove;
-      NUDFlags.Value = (decimal)country.CountryTypeSpecialFlags;
+      NUDWinterBattle.Value = country.WinterBattle;
+      NUDWinterMove.Value = country.WinterMove;
+      NUDMudBattle.Value = country.MudBattle;
+      NUDMudMove.Value = country.MudMove;
+      NUDFlags.Value = country.CountryTypeSpecialFlags;
     }
 
     /// <summary>
@@ -806,9 +806,9 @@ namespace ed
     private void loadReservedUnits()
     {
       LBReserved.Items.Clear();
-      int a = ((string)unitTypeCombo.SelectedItem).IndexOf('(') + 1;
-      int b = ((string)unitTypeCombo.SelectedItem).IndexOf(')');
-      int type = int.Parse(((string)unitTypeCombo.SelectedItem).Substring(a, b - a));
+      int startIdx = ((string)unitTypeCombo.SelectedItem).IndexOf('(') + 1;
+      int endIdx = ((string)unitTypeCombo.SelectedItem).IndexOf(')');
+      int type = int.Parse(((string)unitTypeCombo.SelectedItem).Substring(startIdx, endIdx - startIdx));
       foreach (Unit u in Editor.Instance.units)
       {
         if (u.X == -1 && u.Type == type)
