@@ -14,6 +14,6 @@ internal static class Program
   {
     Application.EnableVisualStyles();
     Application.SetCompatibleTextRenderingDefault(false);
-    Application.Run((Form) new Form1());
+    Application.Run(new Form1());
   }
 }
